@@ -1,0 +1,148 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace Bralatro.Core {
+
+/// <summary>
+/// Two-dimensional character view held through a native pointer. Positions are Extent_uint_2
+/// values, and the uint overloads take a flat index.
+/// </summary>
+public class SpanMulti_char_2 : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  public SpanMulti_char_2(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public static HandleRef getCPtr(SpanMulti_char_2 obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~SpanMulti_char_2() {
+    Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        // The flag is cleared before the native delete, so repeated Dispose calls and a later
+        // finalizer run delete at most once.
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          CorePINVOKE.delete_SpanMulti_char_2(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
+  }
+
+  public SpanMulti_char_2(SpanMulti_char_2 arg0) : this(CorePINVOKE.new_SpanMulti_char_2__SWIG_0(SpanMulti_char_2.getCPtr(arg0)), true) {
+    if (CorePINVOKE.SWIGPendingException.Pending) throw CorePINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public SpanMulti_char_2 Assign(SpanMulti_char_2 arg0) {
+    // The returned wrapper does not own its pointer, so disposing it never deletes native memory.
+    SpanMulti_char_2 tmp = new SpanMulti_char_2(CorePINVOKE.SpanMulti_char_2_Assign__SWIG_0(swigCPtr, SpanMulti_char_2.getCPtr(arg0)), false);
+    if (CorePINVOKE.SWIGPendingException.Pending) throw CorePINVOKE.SWIGPendingException.Retrieve();
+    return tmp;
+  }
+
+  public SpanMulti_char_2(TableMulti_char_2 tm) : this(CorePINVOKE.new_SpanMulti_char_2__SWIG_1(TableMulti_char_2.getCPtr(tm)), true) {
+    if (CorePINVOKE.SWIGPendingException.Pending) throw CorePINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  /// <summary>
+  /// viewOrigin and viewSize pick the region of tm. A native error pending after construction is
+  /// thrown from this constructor.
+  /// </summary>
+  public SpanMulti_char_2(TableMulti_char_2 tm, Extent_uint_2 viewOrigin, Extent_uint_2 viewSize) : this(CorePINVOKE.new_SpanMulti_char_2__SWIG_2(TableMulti_char_2.getCPtr(tm), Extent_uint_2.getCPtr(viewOrigin), Extent_uint_2.getCPtr(viewSize)), true) {
+    if (CorePINVOKE.SWIGPendingException.Pending) throw CorePINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public SpanMulti_char_2 Assign(Span_char list) {
+    SpanMulti_char_2 tmp = new SpanMulti_char_2(CorePINVOKE.SpanMulti_char_2_Assign__SWIG_1(swigCPtr, Span_char.getCPtr(list)), false);
+    if (CorePINVOKE.SWIGPendingException.Pending) throw CorePINVOKE.SWIGPendingException.Retrieve();
+    return tmp;
+  }
+
+  public Extent_uint_2 Sizes() {
+    // The Sizes wrapper is created without ownership.
+    Extent_uint_2 ret = new Extent_uint_2(CorePINVOKE.SpanMulti_char_2_Sizes(swigCPtr), false);
+    return ret;
+  }
+
+  /// <summary>
+  /// No pending native error is checked after this call.
+  /// </summary>
+  public uint NbElements() {
+    uint ret = CorePINVOKE.SpanMulti_char_2_NbElements(swigCPtr);
+    return ret;
+  }
+
+  public char Get(Extent_uint_2 pos) {
+    char ret = CorePINVOKE.SpanMulti_char_2_Get__SWIG_0(swigCPtr, Extent_uint_2.getCPtr(pos));
+    if (CorePINVOKE.SWIGPendingException.Pending) throw CorePINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public void Set(Extent_uint_2 pos, char data) {
+    CorePINVOKE.SpanMulti_char_2_Set__SWIG_0(swigCPtr, Extent_uint_2.getCPtr(pos), data);
+    if (CorePINVOKE.SWIGPendingException.Pending) throw CorePINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  /// <summary>
+  /// Unlike the position overload, this call is not followed by a check for a pending native error.
+  /// </summary>
+  public char Get(uint uiIndex) {
+    char ret = CorePINVOKE.SpanMulti_char_2_Get__SWIG_1(swigCPtr, uiIndex);
+    return ret;
+  }
+
+  /// <summary>
+  /// No pending native error is checked here either, unlike Set with a position.
+  /// </summary>
+  public void Set(uint uiIndex, char data) {
+    CorePINVOKE.SpanMulti_char_2_Set__SWIG_1(swigCPtr, uiIndex, data);
+  }
+
+  public void CopyVal(char data, Extent_uint_2 extentOrigin, Extent_uint_2 extentSize) {
+    CorePINVOKE.SpanMulti_char_2_CopyVal(swigCPtr, data, Extent_uint_2.getCPtr(extentOrigin), Extent_uint_2.getCPtr(extentSize));
+    if (CorePINVOKE.SWIGPendingException.Pending) throw CorePINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public void Copy(SpanMulti_char_2 spm) {
+    CorePINVOKE.SpanMulti_char_2_Copy(swigCPtr, SpanMulti_char_2.getCPtr(spm));
+    if (CorePINVOKE.SWIGPendingException.Pending) throw CorePINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public bool IsEqualTo(char value) {
+    bool ret = CorePINVOKE.SpanMulti_char_2_IsEqualTo__SWIG_0(swigCPtr, value);
+    return ret;
+  }
+
+  public bool IsNotEqualTo(char value) {
+    bool ret = CorePINVOKE.SpanMulti_char_2_IsNotEqualTo__SWIG_0(swigCPtr, value);
+    return ret;
+  }
+
+  /// <summary>
+  /// A null ic is passed to native code as a zero handle rather than rejected in .NET.
+  /// </summary>
+  public bool IsEqualTo(SpanMulti_char_2 ic) {
+    bool ret = CorePINVOKE.SpanMulti_char_2_IsEqualTo__SWIG_1(swigCPtr, SpanMulti_char_2.getCPtr(ic));
+    if (CorePINVOKE.SWIGPendingException.Pending) throw CorePINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public bool IsNotEqualTo(SpanMulti_char_2 ic) {
+    bool ret = CorePINVOKE.SpanMulti_char_2_IsNotEqualTo__SWIG_1(swigCPtr, SpanMulti_char_2.getCPtr(ic));
+    if (CorePINVOKE.SWIGPendingException.Pending) throw CorePINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+}
+
+}
