@@ -10,7 +10,7 @@ namespace Bralatro.Core {
 /// not when the library loads. No CallingConvention or CharSet is given, so the platform defaults
 /// apply to every import here.
 /// </summary>
-class CorePINVOKE {
+partial class CorePINVOKE {
 
   /// <summary>
   /// Carries an exception raised during a native call back into managed code. Each wrapper that
@@ -21,7 +21,7 @@ class CorePINVOKE {
     /// <summary>
     /// A plain static field, not per thread, so all threads in the process share this one slot.
     /// </summary>
-    private static Exception _exception = null;
+    private static global::System.Exception _exception = null;
 
     public static bool Pending { get; set; } = false;
 
@@ -29,7 +29,7 @@ class CorePINVOKE {
     /// Overwrites any exception not yet retrieved. If Set runs twice before Retrieve, only the
     /// second exception is ever thrown.
     /// </summary>
-    public static void Set(Exception e) {
+    public static void Set(global::System.Exception e) {
       _exception = e;
       Pending = true;
     }
@@ -39,10 +39,10 @@ class CorePINVOKE {
     /// out once. Returns null when nothing is pending. That is why callers test Pending first
     /// instead of throwing the result unconditionally.
     /// </summary>
-    public static Exception Retrieve() {
+    public static global::System.Exception Retrieve() {
       if (Pending) {
         Pending = false;
-        Exception e = _exception;
+        global::System.Exception e = _exception;
         _exception = null;
         return e;
       }

@@ -22,7 +22,7 @@ public class Vector_Path : IDisposable {
 
   public static HandleRef getCPtr(Vector_Path obj) {
     // null maps to a zero handle here instead of throwing.
-    return (obj == null) ? new HandleRef(null, nint.Zero) : obj.swigCPtr;
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
   ~Vector_Path() {
@@ -33,12 +33,12 @@ public class Vector_Path : IDisposable {
     // Ownership is cleared before the delete and the handle zeroed after. Repeated Dispose calls
     // and the finalizer then do nothing further.
     lock(this) {
-      if (swigCPtr.Handle != nint.Zero) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
           CorePINVOKE.delete_Vector_Path(swigCPtr);
         }
-        swigCPtr = new HandleRef(null, nint.Zero);
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
       GC.SuppressFinalize(this);
     }

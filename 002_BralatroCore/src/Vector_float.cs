@@ -23,7 +23,7 @@ public class Vector_float : IDisposable {
 
   public static HandleRef getCPtr(Vector_float obj) {
     // A null wrapper becomes a zero handle here instead of throwing.
-    return (obj == null) ? new HandleRef(null, nint.Zero) : obj.swigCPtr;
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
   ~Vector_float() {
@@ -34,12 +34,12 @@ public class Vector_float : IDisposable {
     // Ownership is cleared before the delete and the handle zeroed after. A repeated Dispose, or
     // the finalizer after an explicit Dispose, therefore deletes nothing.
     lock(this) {
-      if (swigCPtr.Handle != nint.Zero) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
           CorePINVOKE.delete_Vector_float(swigCPtr);
         }
-        swigCPtr = new HandleRef(null, nint.Zero);
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
       GC.SuppressFinalize(this);
     }

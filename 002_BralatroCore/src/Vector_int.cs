@@ -23,7 +23,7 @@ public class Vector_int : IDisposable {
   public static HandleRef getCPtr(Vector_int obj) {
     // A null argument is sent to native code as a zero handle. No managed exception is thrown
     // here.
-    return (obj == null) ? new HandleRef(null, nint.Zero) : obj.swigCPtr;
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
   ~Vector_int() {
@@ -34,12 +34,12 @@ public class Vector_int : IDisposable {
     // The flag is reset before the delete call and the handle zeroed afterwards. A second Dispose,
     // or the finalizer following Dispose, then finds nothing to free.
     lock(this) {
-      if (swigCPtr.Handle != nint.Zero) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
           CorePINVOKE.delete_Vector_int(swigCPtr);
         }
-        swigCPtr = new HandleRef(null, nint.Zero);
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
       GC.SuppressFinalize(this);
     }

@@ -22,7 +22,7 @@ public class Vector_int64 : IDisposable {
 
   public static HandleRef getCPtr(Vector_int64 obj) {
     // A null wrapper is passed on as a zero handle rather than failing here.
-    return (obj == null) ? new HandleRef(null, nint.Zero) : obj.swigCPtr;
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
   ~Vector_int64() {
@@ -33,12 +33,12 @@ public class Vector_int64 : IDisposable {
     // Clearing ownership before the delete and zeroing the handle after makes Dispose idempotent.
     // The finalizer then has nothing left to free.
     lock(this) {
-      if (swigCPtr.Handle != nint.Zero) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
           CorePINVOKE.delete_Vector_int64(swigCPtr);
         }
-        swigCPtr = new HandleRef(null, nint.Zero);
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
       GC.SuppressFinalize(this);
     }

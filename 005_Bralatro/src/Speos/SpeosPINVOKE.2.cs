@@ -3,128 +3,12 @@ using System.Runtime.InteropServices;
 
 namespace Bralatro.Speos {
 /// <summary>
-/// Entry points into the Speos_net native library, plus the plumbing that carries errors raised in
-/// native code back to managed callers as exceptions. Every result type uses the same set of calls:
-/// three constructors, delete, Assign, HasValue, Error, Value and ValueOr. All but the bool type
-/// also have ToBool.
+/// Entry points into the Speos_net native library for the result types; the plumbing that carries
+/// errors raised in native code back to managed callers is in SpeosPINVOKE.cs. Every result type
+/// uses the same set of calls: three constructors, delete, Assign, HasValue, Error, Value and
+/// ValueOr. All but the bool type also have ToBool.
 /// </summary>
-class SpeosPINVOKE {
-
-  /// <summary>
-  /// Hands native code a managed callback it can invoke to report an error during a call.
-  /// </summary>
-  class SWIGExceptionHelper {
-
-    public delegate void SWIGDelegateString(string message);
-    /// <summary>
-    /// Held in a static field so the delegate stays reachable while native code keeps its function
-    /// pointer. If the delegate were collected, a later error report would call into freed memory.
-    /// </summary>
-    static SWIGDelegateString applicationDelegate = new SWIGDelegateString(SetPendingApplicationException);
-
-    /// <summary>
-    /// Runs when native code reports an error. Any exception already pending on this thread becomes
-    /// the inner exception. Retrieve also clears that slot, so the Set that follows does not hit
-    /// its FATAL branch.
-    /// </summary>
-    static void SetPendingApplicationException(string message) {
-      SWIGPendingException.Set(new global::System.ApplicationException(message, SWIGPendingException.Retrieve()));
-    }
-
-    /// <summary>
-    /// Runs once, the first time the helper type is touched, so the callback is registered exactly
-    /// once per process.
-    /// </summary>
-    static SWIGExceptionHelper() {
-      SWIGRegisterExceptionCallbacks_Speos_net(applicationDelegate);
-    }
-  }
-
-  /// <summary>
-  /// Creating this instance forces the helper's static constructor to run during SpeosPINVOKE's own
-  /// initialisation, so the callback is in place before any native entry point is reached.
-  /// </summary>
-  static SWIGExceptionHelper swigExceptionHelper = new SWIGExceptionHelper();
-
-  /// <summary>
-  /// Each thread has one slot for an exception raised by native code. Wrappers check Pending right
-  /// after a native call and throw what Retrieve returns, so the exception surfaces on the thread
-  /// that made the call.
-  /// </summary>
-  public class SWIGPendingException {
-    /// <summary>
-    /// Each thread sees its own value. The initializer only runs once, but null is also the default
-    /// for fields on other threads, so every thread starts empty.
-    /// </summary>
-    [ThreadStatic]
-    private static global::System.Exception pendingException = null;
-    /// <summary>
-    /// This count is shared by all threads. It lets Pending return false without reading the
-    /// thread-static field in the usual case where nothing is pending anywhere.
-    /// </summary>
-    private static int numExceptionsPending = 0;
-    /// <summary>
-    /// Created lazily in Set, under the type lock, the first time any exception is recorded.
-    /// </summary>
-    private static global::System.Object exceptionsLock = null;
-
-    /// <summary>
-    /// True only when this thread has an exception waiting. The shared count is only a shortcut:
-    /// another thread's pending error makes it positive, but the per-thread check still returns
-    /// false.
-    /// </summary>
-    public static bool Pending {
-      get {
-        bool pending = false;
-        if (numExceptionsPending > 0)
-          if (pendingException != null)
-            pending = true;
-        return pending;
-      }
-    }
-
-    /// <summary>
-    /// At most one exception may wait per thread. A second Set before Retrieve throws immediately,
-    /// with the new exception as inner and the missed one quoted in the message.
-    /// </summary>
-    public static void Set(global::System.Exception e) {
-      if (pendingException != null)
-        throw new global::System.ApplicationException("FATAL: An earlier pending exception from unmanaged code was missed and thus not thrown (" + pendingException.ToString() + ")", e);
-      // The slot is filled before the count goes up, so a positive count never belongs to an
-      // exception that is not yet visible on this thread.
-      pendingException = e;
-      // Locking on the type makes exactly one thread create the shared lock object.
-      lock(typeof(SpeosPINVOKE)) {
-        if (exceptionsLock == null)
-          exceptionsLock = new global::System.Object();
-      }
-      lock(exceptionsLock) {
-        numExceptionsPending++;
-      }
-    }
-
-    /// <summary>
-    /// Returns this thread's pending exception and clears it, or returns null when nothing is
-    /// waiting. The count drops only when an exception is actually taken, so it stays equal to the
-    /// number of filled slots.
-    /// </summary>
-    public static global::System.Exception Retrieve() {
-      global::System.Exception e = null;
-      if (numExceptionsPending > 0) {
-        if (pendingException != null) {
-          e = pendingException;
-          pendingException = null;
-          // exceptionsLock is non-null here: a positive count means Set has already run, and Set
-          // creates the lock.
-          lock(exceptionsLock) {
-            numExceptionsPending--;
-          }
-        }
-      }
-      return e;
-    }
-  }
-
+partial class SpeosPINVOKE {
 
   /// <summary>
   /// HandleRef arguments keep the managed wrapper reachable until the native call returns, so a
@@ -340,12 +224,6 @@ class SpeosPINVOKE {
 
   [DllImport("Speos_net", EntryPoint="CSharp_SpeosExpected_SharedPtr_RepeatPatternDisplay_ValueOr")]
   public static extern IntPtr SpeosExpected_SharedPtr_RepeatPatternDisplay_ValueOr(HandleRef jarg1, HandleRef jarg2);
-
-  /// <summary>
-  /// Native code stores this delegate and calls it with a message whenever a wrapped call fails.
-  /// </summary>
-  [DllImport("Speos_net", EntryPoint="CSharp_SWIGRegisterExceptionCallbacks_Speos_net")]
-  static extern void SWIGRegisterExceptionCallbacks_Speos_net(SWIGExceptionHelper.SWIGDelegateString applicationDelegate);
 }
 
 }

@@ -1,0 +1,41 @@
+namespace Bralatro.Core {
+
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Holds one DIRebalancingType value in native memory.
+/// </summary>
+public class Enum_DIRebalancingType : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  public Enum_DIRebalancingType(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public static HandleRef getCPtr(Enum_DIRebalancingType obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~Enum_DIRebalancingType() {
+    Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if(swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          CorePINVOKE.delete_Enum_DIRebalancingType(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
+  }
+
+}
+
+}

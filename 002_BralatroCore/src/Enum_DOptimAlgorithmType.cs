@@ -1,0 +1,41 @@
+namespace Bralatro.Core {
+
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Holds one DOptimAlgorithmType value in native memory.
+/// </summary>
+public class Enum_DOptimAlgorithmType : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  public Enum_DOptimAlgorithmType(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public static HandleRef getCPtr(Enum_DOptimAlgorithmType obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~Enum_DOptimAlgorithmType() {
+    Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if(swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          CorePINVOKE.delete_Enum_DOptimAlgorithmType(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
+  }
+
+}
+
+}

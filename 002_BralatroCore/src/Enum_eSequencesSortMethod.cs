@@ -1,0 +1,41 @@
+namespace Bralatro.Core {
+
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Holds one eSequencesSortMethod value in native memory.
+/// </summary>
+public class Enum_eSequencesSortMethod : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  public Enum_eSequencesSortMethod(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public static HandleRef getCPtr(Enum_eSequencesSortMethod obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~Enum_eSequencesSortMethod() {
+    Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if(swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          CorePINVOKE.delete_Enum_eSequencesSortMethod(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
+  }
+
+}
+
+}

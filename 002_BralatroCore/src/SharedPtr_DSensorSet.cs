@@ -1,0 +1,41 @@
+namespace Bralatro.Core {
+
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Reference-counted handle to a native DSensorSet.
+/// </summary>
+public class SharedPtr_DSensorSet : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  public SharedPtr_DSensorSet(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public static HandleRef getCPtr(SharedPtr_DSensorSet obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~SharedPtr_DSensorSet() {
+    Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if(swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          CorePINVOKE.delete_SharedPtr_DSensorSet(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
+  }
+
+}
+
+}

@@ -1,0 +1,41 @@
+namespace Bralatro.Core {
+
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Reference-counted handle to a native DSourceLuminary.
+/// </summary>
+public class SharedPtr_DSourceLuminary : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  public SharedPtr_DSourceLuminary(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public static HandleRef getCPtr(SharedPtr_DSourceLuminary obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~SharedPtr_DSourceLuminary() {
+    Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if(swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          CorePINVOKE.delete_SharedPtr_DSourceLuminary(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
+  }
+
+}
+
+}

@@ -1,0 +1,23 @@
+namespace Bralatro.Speos {
+
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Native shared pointer to OptLicenseSolver, passed by handle; swigCMemOwn records whether this wrapper owns it.
+/// </summary>
+public class SharedPtr_OptLicenseSolver {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  public SharedPtr_OptLicenseSolver(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public static HandleRef getCPtr(SharedPtr_OptLicenseSolver obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}

@@ -1,0 +1,40 @@
+namespace Bralatro.Speos {
+
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Native span of COptReplayItf entries; swigCMemOwn controls whether Dispose frees the span.
+/// </summary>
+public class Span_COptReplayItf : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  public Span_COptReplayItf(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public static HandleRef getCPtr(Span_COptReplayItf obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~Span_COptReplayItf() {
+    Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if(swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          SpeosPINVOKE.delete_Span_COptReplayItf(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
+  }
+}
+
+}

@@ -1,0 +1,23 @@
+namespace Bralatro.Speos {
+
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Native vector of CSensorContribution entries; swigCMemOwn controls whether Dispose frees the vector.
+/// </summary>
+public class Vector_CSensorContribution {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  public Vector_CSensorContribution(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public static HandleRef getCPtr(Vector_CSensorContribution obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}

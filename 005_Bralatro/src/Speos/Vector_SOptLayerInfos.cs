@@ -1,0 +1,23 @@
+namespace Bralatro.Speos {
+
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Native vector of SOptLayerInfos entries; swigCMemOwn controls whether Dispose frees the vector.
+/// </summary>
+public class Vector_SOptLayerInfos {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  public Vector_SOptLayerInfos(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public static HandleRef getCPtr(Vector_SOptLayerInfos obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}
