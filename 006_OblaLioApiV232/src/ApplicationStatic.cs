@@ -6,6 +6,7 @@ using OblaLio.UICommands;
 
 namespace OblaLio.Api.V232
 {
+    using Api = OblaLio.Api.V232.Internal.Api;
     internal class ApplicationStatic : RemoteStatic
     {
         #region Events

@@ -1,5 +1,3 @@
-using OblaLio.Api.V232.Scripting;
-using Scripting = OblaLio.Api.V232.Scripting;
 
 namespace OblaLio.Api.V232
 {

@@ -2,6 +2,7 @@ using System;
 
 namespace OblaLio.Api.V232
 {
+    using Api = OblaLio.Api.V232.Internal.Api;
     /// <summary>
     /// A <see cref="ValueConverter" /> that converts between lengths and strings using the length units of a <see cref="Window" />.
     /// </summary>

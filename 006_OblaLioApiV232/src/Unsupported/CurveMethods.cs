@@ -1,11 +1,11 @@
 using System.Collections.Generic;
 using OblaLio.Api.V232.Geometry;
-using OblaLio.Api.V232.Math;
 using OblaLio.Collections;
 using OblaLio.Geometry;
 using OblaLio.Modeler;
 using OblaLio.SessionCore;
 using OblaLio.UserInterface;
+using ITrimmedCurve = OblaLio.Api.V232.Geometry.ITrimmedCurve;
 
 namespace OblaLio.Api.V232.Unsupported
 {

@@ -1,4 +1,3 @@
-using OblaLio.Api.V232.Application;
 
 namespace OblaLio.Api.V232.Unsupported
 {

@@ -13,9 +13,7 @@ namespace OblaLio.Api.V232.Unsupported.Internal
 	using System.Collections.Generic;
 
 	using OblaLio.Api.V232;
-	using OblaLio.Api.V232.Melmedex;
 	using OblaLio.Api.V232.Geometry;
-	using OblaLio.Api.V232.Geometry.Nurbs;
 	using OblaLio.Api.V232.Unsupported.Internal;
 	using OblaLio.Geometry;
 

@@ -52,15 +52,14 @@ namespace OpticsMultiphysics.Api.V212
 		}
 
 		/// <summary>
-		/// Initialize walks this array, so only the capsules listed here get initialized. Capsules
-		/// defined in this file but not listed, such as ErrorCapsule, ExportCapsule and ZOSCapsule,
-		/// are never initialized here. The ribbon XML returned by GetCustomUI refers to commands by
-		/// name, so every name it uses must belong to a capsule in this list.
+		/// Initialize walks this array, so every capsule of the add-in is listed here. The ribbon
+		/// XML returned by GetCustomUI refers to commands by name, so every name it uses must
+		/// belong to a capsule in this list.
 		/// </summary>
 		readonly CommandCapsule[] capsules =
 		{
-			new CommandCapsule("Optics Process 2024R2 (Beta).RibbonTab", Properties.Resources.RibbonTabText),
-			new CommandCapsule("Optics Process 2024R2 (Beta).PartGroup", Properties.Resources.PartGroupText),
+			new CommandCapsule("Optics Multiphysics.RibbonTab", Properties.Resources.RibbonTabText),
+			new CommandCapsule("Optics Multiphysics.PartGroup", Properties.Resources.PartGroupText),
             new Importer(),
 			new LabExport(),
 			new IntensitySensorLib(),
@@ -73,7 +72,29 @@ namespace OpticsMultiphysics.Api.V212
 			new StackInterop(),
 			new RotationStudy(),
             new MultiSimulationLinkedExport(),
-			new GoToBralaTroLang()
+			new GoToBralaTroLang(),
+			new ErrorCapsule(),
+			new ExportCapsule(),
+			new GradedMaterialCapsule(),
+			new STKSunLoadCapsule(),
+			new MTFCapsule(),
+			new ZOSCapsule(),
+			new AngSweepCapsule(),
+			new EnhancementCapsule(),
+			new BugCapsule(),
+			new IsovolumesCapsule(),
+			new AboutCapsule(),
+			new GladstoneDaleCapsule(),
+			new HelpCapsule(),
+			new IPMappingCapsule(),
+			new LPFReportCapsule(),
+			new OPDCalcCapsule(),
+			new RayPatternCapsule(),
+			new RayArrayCapsule(),
+			new ThermalSignatureCapsule(),
+			new UVSensorCapsule(),
+			new ViewerCapsule(),
+			new WarperCapsule()
 		};
 
 		//Path of the ASMB folder in AppData/Local/Temp for local files
@@ -555,9 +576,6 @@ class STKSunLoadCapsule : CommandCapsule
 		private static IEnumerable<ICoordinateSystem> WalkParts(Part cs)
 		{
 			System.Diagnostics.Debug.Assert(cs != null);
-			// The part itself is yielded first, ahead of all its descendants. The cast through
-			// object defers the type check to run time.
-			yield return (ICoordinateSystem)(object)cs;
 			foreach (ICoordinateSystem descendant in cs.GetDescendants<ICoordinateSystem>())
 				yield return descendant;
 		}

@@ -58,13 +58,13 @@ public sealed class DisplacementRotationCreationRequest : pb::IMessage<Displacem
 
   /// <summary>Field number for the "creation_data" field.</summary>
   public const int CreationDataFieldNumber = 1;
-  private global::Melmedex.Api.Discovery.V0.Conditions.ScopedCreationData creationData_;
+  private global::Melmedex.Api.Discovery.V0.ScopedCreationData creationData_;
   /// <summary>
   /// Common information for a condition definition
   /// </summary>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-  public global::Melmedex.Api.Discovery.V0.Conditions.ScopedCreationData CreationData {
+  public global::Melmedex.Api.Discovery.V0.ScopedCreationData CreationData {
     get { return creationData_; }
     set {
       // The value is stored as given, not copied, and null is accepted. Null clears the field,
@@ -184,7 +184,7 @@ public sealed class DisplacementRotationCreationRequest : pb::IMessage<Displacem
       // Sub-messages are merged field by field, not replaced. Values set here that the source
       // lacks survive the merge.
       if (creationData_ == null) {
-        CreationData = new global::Melmedex.Api.Discovery.V0.Conditions.ScopedCreationData();
+        CreationData = new global::Melmedex.Api.Discovery.V0.ScopedCreationData();
       }
       CreationData.MergeFrom(other.CreationData);
     }
@@ -219,7 +219,7 @@ public sealed class DisplacementRotationCreationRequest : pb::IMessage<Displacem
           // A second entry for this field merges into the existing sub-message instead of
           // replacing it.
           if (creationData_ == null) {
-            CreationData = new global::Melmedex.Api.Discovery.V0.Conditions.ScopedCreationData();
+            CreationData = new global::Melmedex.Api.Discovery.V0.ScopedCreationData();
           }
           input.ReadMessage(CreationData);
           break;

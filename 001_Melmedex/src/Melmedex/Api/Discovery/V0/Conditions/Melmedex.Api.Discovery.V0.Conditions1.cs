@@ -57,13 +57,13 @@ public sealed class DisplacementCombinedCreationRequest : pb::IMessage<Displacem
 
   /// <summary>Field number for the "creation_data" field.</summary>
   public const int CreationDataFieldNumber = 1;
-  private global::Melmedex.Api.Discovery.V0.Conditions.ScopedCreationData creationData_;
+  private global::Melmedex.Api.Discovery.V0.ScopedCreationData creationData_;
   /// <summary>
   /// Common information for a condition definition
   /// </summary>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-  public global::Melmedex.Api.Discovery.V0.Conditions.ScopedCreationData CreationData {
+  public global::Melmedex.Api.Discovery.V0.ScopedCreationData CreationData {
     get { return creationData_; }
     set {
       // No defensive copy is made. Later edits to the assigned object show through this message,
@@ -183,7 +183,7 @@ public sealed class DisplacementCombinedCreationRequest : pb::IMessage<Displacem
       // An empty sub-message is created first so that the source values are merged in, never
       // replacing the existing object.
       if (creationData_ == null) {
-        CreationData = new global::Melmedex.Api.Discovery.V0.Conditions.ScopedCreationData();
+        CreationData = new global::Melmedex.Api.Discovery.V0.ScopedCreationData();
       }
       CreationData.MergeFrom(other.CreationData);
     }
@@ -219,7 +219,7 @@ public sealed class DisplacementCombinedCreationRequest : pb::IMessage<Displacem
           // Repeated occurrences of field 1 merge into one sub-message, so the last value wins per
           // inner field.
           if (creationData_ == null) {
-            CreationData = new global::Melmedex.Api.Discovery.V0.Conditions.ScopedCreationData();
+            CreationData = new global::Melmedex.Api.Discovery.V0.ScopedCreationData();
           }
           input.ReadMessage(CreationData);
           break;

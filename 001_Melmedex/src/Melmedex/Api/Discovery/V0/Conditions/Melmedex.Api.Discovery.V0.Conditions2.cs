@@ -56,13 +56,13 @@ public sealed class DisplacementCreationResponse : pb::IMessage<DisplacementCrea
 
   /// <summary>Field number for the "condition_response" field.</summary>
   public const int ConditionResponseFieldNumber = 1;
-  private global::Melmedex.Api.Discovery.V0.Conditions.CreationResponse conditionResponse_;
+  private global::Melmedex.Api.Discovery.V0.CreationResponse conditionResponse_;
   /// <summary>
   /// Creation response with identifier and result
   /// </summary>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-  public global::Melmedex.Api.Discovery.V0.Conditions.CreationResponse ConditionResponse {
+  public global::Melmedex.Api.Discovery.V0.CreationResponse ConditionResponse {
     get { return conditionResponse_; }
     set {
       // The reference is kept as given. Null clears the field and drops it from the output.
@@ -181,7 +181,7 @@ public sealed class DisplacementCreationResponse : pb::IMessage<DisplacementCrea
       // Existing sub-messages are merged into rather than overwritten, so fields missing from the
       // source keep their values.
       if (conditionResponse_ == null) {
-        ConditionResponse = new global::Melmedex.Api.Discovery.V0.Conditions.CreationResponse();
+        ConditionResponse = new global::Melmedex.Api.Discovery.V0.CreationResponse();
       }
       ConditionResponse.MergeFrom(other.ConditionResponse);
     }
@@ -214,7 +214,7 @@ public sealed class DisplacementCreationResponse : pb::IMessage<DisplacementCrea
         case 10: {
           // When field 1 appears more than once, later entries merge into the same sub-message.
           if (conditionResponse_ == null) {
-            ConditionResponse = new global::Melmedex.Api.Discovery.V0.Conditions.CreationResponse();
+            ConditionResponse = new global::Melmedex.Api.Discovery.V0.CreationResponse();
           }
           input.ReadMessage(ConditionResponse);
           break;

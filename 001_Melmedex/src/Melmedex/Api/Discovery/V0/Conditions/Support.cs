@@ -54,9 +54,9 @@ namespace Melmedex.Api.Discovery.V0.Conditions {
 
     /// <summary>Field number for the "creation_data" field.</summary>
     public const int CreationDataFieldNumber = 1;
-    private global::Melmedex.Api.Discovery.V0.Conditions.ScopedCreationData creationData_;
+    private global::Melmedex.Api.Discovery.V0.ScopedCreationData creationData_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Runtime.CompilerServices.CompilerGeneratedAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::Melmedex.Api.Discovery.V0.Conditions.ScopedCreationData CreationData {
+    public global::Melmedex.Api.Discovery.V0.ScopedCreationData CreationData {
       get { return creationData_; }
       set {
         // No null check: assigning null clears the field, and a null field is left out of the
@@ -148,7 +148,7 @@ namespace Melmedex.Api.Discovery.V0.Conditions {
       // untouched.
       if (other.creationData_ != null) {
         if (creationData_ == null) {
-          CreationData = new global::Melmedex.Api.Discovery.V0.Conditions.ScopedCreationData();
+          CreationData = new global::Melmedex.Api.Discovery.V0.ScopedCreationData();
         }
         // The nested message is merged field by field, not replaced, so values already set here
         // stay unless the other message overrides them.
@@ -178,7 +178,7 @@ namespace Melmedex.Api.Discovery.V0.Conditions {
             // If the field occurs more than once in the input, later occurrences merge into the
             // existing instance instead of replacing it, the same as MergeFrom.
             if (creationData_ == null) {
-              CreationData = new global::Melmedex.Api.Discovery.V0.Conditions.ScopedCreationData();
+              CreationData = new global::Melmedex.Api.Discovery.V0.ScopedCreationData();
             }
             input.ReadMessage(CreationData);
             break;
@@ -233,9 +233,9 @@ namespace Melmedex.Api.Discovery.V0.Conditions {
 
     /// <summary>Field number for the "condition_response" field.</summary>
     public const int ConditionResponseFieldNumber = 1;
-    private global::Melmedex.Api.Discovery.V0.Conditions.CreationResponse conditionResponse_;
+    private global::Melmedex.Api.Discovery.V0.CreationResponse conditionResponse_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Runtime.CompilerServices.CompilerGeneratedAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::Melmedex.Api.Discovery.V0.Conditions.CreationResponse ConditionResponse {
+    public global::Melmedex.Api.Discovery.V0.CreationResponse ConditionResponse {
       get { return conditionResponse_; }
       set {
         conditionResponse_ = value;
@@ -334,7 +334,7 @@ namespace Melmedex.Api.Discovery.V0.Conditions {
       }
       if (other.conditionResponse_ != null) {
         if (conditionResponse_ == null) {
-          ConditionResponse = new global::Melmedex.Api.Discovery.V0.Conditions.CreationResponse();
+          ConditionResponse = new global::Melmedex.Api.Discovery.V0.CreationResponse();
         }
         ConditionResponse.MergeFrom(other.ConditionResponse);
       }
@@ -363,7 +363,7 @@ namespace Melmedex.Api.Discovery.V0.Conditions {
             break;
           case 10: {
             if (conditionResponse_ == null) {
-              ConditionResponse = new global::Melmedex.Api.Discovery.V0.Conditions.CreationResponse();
+              ConditionResponse = new global::Melmedex.Api.Discovery.V0.CreationResponse();
             }
             input.ReadMessage(ConditionResponse);
             break;
@@ -428,9 +428,9 @@ namespace Melmedex.Api.Discovery.V0.Conditions {
 
     /// <summary>Field number for the "creation_data" field.</summary>
     public const int CreationDataFieldNumber = 1;
-    private global::Melmedex.Api.Discovery.V0.Conditions.ScopedCreationData creationData_;
+    private global::Melmedex.Api.Discovery.V0.ScopedCreationData creationData_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Runtime.CompilerServices.CompilerGeneratedAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::Melmedex.Api.Discovery.V0.Conditions.ScopedCreationData CreationData {
+    public global::Melmedex.Api.Discovery.V0.ScopedCreationData CreationData {
       get { return creationData_; }
       set {
         creationData_ = value;
@@ -529,7 +529,7 @@ namespace Melmedex.Api.Discovery.V0.Conditions {
       }
       if (other.creationData_ != null) {
         if (creationData_ == null) {
-          CreationData = new global::Melmedex.Api.Discovery.V0.Conditions.ScopedCreationData();
+          CreationData = new global::Melmedex.Api.Discovery.V0.ScopedCreationData();
         }
         CreationData.MergeFrom(other.CreationData);
       }
@@ -558,7 +558,7 @@ namespace Melmedex.Api.Discovery.V0.Conditions {
             break;
           case 10: {
             if (creationData_ == null) {
-              CreationData = new global::Melmedex.Api.Discovery.V0.Conditions.ScopedCreationData();
+              CreationData = new global::Melmedex.Api.Discovery.V0.ScopedCreationData();
             }
             input.ReadMessage(CreationData);
             break;

@@ -66,11 +66,11 @@ namespace Melmedex.Api.Discovery.V0.Conditions {
 
     /// <summary>Field number for the "rotational_velocity" field.</summary>
     public const int RotationalVelocityFieldNumber = 1;
-    private global::Melmedex.Api.Discovery.V0.Conditions.Quantity rotationalVelocity_;
+    private global::Melmedex.Api.Discovery.V0.Quantity rotationalVelocity_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::Melmedex.Api.Discovery.V0.Conditions.Quantity RotationalVelocity {
+    public global::Melmedex.Api.Discovery.V0.Quantity RotationalVelocity {
       get { return rotationalVelocity_; }
       set {
         // Null is accepted and marks the field as absent. The field is then skipped by the write,
@@ -233,7 +233,7 @@ namespace Melmedex.Api.Discovery.V0.Conditions {
       // new instance is created only when this side has none.
       if (other.rotationalVelocity_ != null) {
         if (rotationalVelocity_ == null) {
-          RotationalVelocity = new global::Melmedex.Api.Discovery.V0.Conditions.Quantity();
+          RotationalVelocity = new global::Melmedex.Api.Discovery.V0.Quantity();
         }
         RotationalVelocity.MergeFrom(other.RotationalVelocity);
       }
@@ -279,7 +279,7 @@ namespace Melmedex.Api.Discovery.V0.Conditions {
             // If field 1 appears more than once, later occurrences merge into the existing
             // Quantity instead of replacing it.
             if (rotationalVelocity_ == null) {
-              RotationalVelocity = new global::Melmedex.Api.Discovery.V0.Conditions.Quantity();
+              RotationalVelocity = new global::Melmedex.Api.Discovery.V0.Quantity();
             }
             input.ReadMessage(RotationalVelocity);
             break;
@@ -379,11 +379,11 @@ namespace Melmedex.Api.Discovery.V0.Conditions {
 
     /// <summary>Field number for the "translational_velocity" field.</summary>
     public const int TranslationalVelocityFieldNumber = 2;
-    private global::Melmedex.Api.Discovery.V0.Conditions.QuantityVector translationalVelocity_;
+    private global::Melmedex.Api.Discovery.V0.QuantityVector translationalVelocity_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::Melmedex.Api.Discovery.V0.Conditions.QuantityVector TranslationalVelocity {
+    public global::Melmedex.Api.Discovery.V0.QuantityVector TranslationalVelocity {
       get { return translationalVelocity_; }
       set {
         // Null marks the velocity as absent, and it is then skipped on write.
@@ -516,7 +516,7 @@ namespace Melmedex.Api.Discovery.V0.Conditions {
       // this side has none.
       if (other.translationalVelocity_ != null) {
         if (translationalVelocity_ == null) {
-          TranslationalVelocity = new global::Melmedex.Api.Discovery.V0.Conditions.QuantityVector();
+          TranslationalVelocity = new global::Melmedex.Api.Discovery.V0.QuantityVector();
         }
         TranslationalVelocity.MergeFrom(other.TranslationalVelocity);
       }
@@ -555,7 +555,7 @@ namespace Melmedex.Api.Discovery.V0.Conditions {
           case 18: {
             // Repeated occurrences of field 2 merge into one QuantityVector.
             if (translationalVelocity_ == null) {
-              TranslationalVelocity = new global::Melmedex.Api.Discovery.V0.Conditions.QuantityVector();
+              TranslationalVelocity = new global::Melmedex.Api.Discovery.V0.QuantityVector();
             }
             input.ReadMessage(TranslationalVelocity);
             break;

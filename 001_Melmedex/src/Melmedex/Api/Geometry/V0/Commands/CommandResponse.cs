@@ -6,7 +6,7 @@ namespace Melmedex.Api.Geometry.V0.Commands {
   /// defaults, so they are never written. Unknown fields are kept so a message from a newer schema
   /// round-trips unchanged.
   /// </summary>
-  public sealed class CommandResponse : Google.Protobuf.IMessage<CommandResponse> {
+  public sealed class CommandResponse : Google.Protobuf.IMessage<CommandResponse>, Google.Protobuf.IBufferMessage {
     private static readonly Google.Protobuf.MessageParser<CommandResponse> _parser = new Google.Protobuf.MessageParser<CommandResponse>(() => new CommandResponse());
     private Google.Protobuf.UnknownFieldSet _unknownFields;
     public const int SuccessFieldNumber = 1;
@@ -17,17 +17,17 @@ namespace Melmedex.Api.Geometry.V0.Commands {
     /// Field 2 gives 18, and so on up to field 13, which gives 106. Changing a field number means
     /// changing its tag here and in the parse switch together.
     /// </summary>
-    private static readonly Google.Protobuf.FieldCodec<global::Melmedex.Api.Geometry.V0.Commands.Body> _repeated_createdBodies_codec
-        = Google.Protobuf.FieldCodec.ForMessage(18, global::Melmedex.Api.Geometry.V0.Commands.Body.Parser);
+    private static readonly Google.Protobuf.FieldCodec<global::Melmedex.Api.Geometry.V0.Body> _repeated_createdBodies_codec
+        = Google.Protobuf.FieldCodec.ForMessage(18, global::Melmedex.Api.Geometry.V0.Body.Parser);
     /// <summary>
     /// Every list is readonly and never null. Callers fill it through the getter, since there is no
     /// setter.
     /// </summary>
-    private readonly Google.Protobuf.Collections.RepeatedField<global::Melmedex.Api.Geometry.V0.Commands.Body> createdBodies_ = new Google.Protobuf.Collections.RepeatedField<global::Melmedex.Api.Geometry.V0.Commands.Body>();
+    private readonly Google.Protobuf.Collections.RepeatedField<global::Melmedex.Api.Geometry.V0.Body> createdBodies_ = new Google.Protobuf.Collections.RepeatedField<global::Melmedex.Api.Geometry.V0.Body>();
     public const int ModifiedBodiesFieldNumber = 3;
-    private static readonly Google.Protobuf.FieldCodec<global::Melmedex.Api.Geometry.V0.Commands.Body> _repeated_modifiedBodies_codec
-        = Google.Protobuf.FieldCodec.ForMessage(26, global::Melmedex.Api.Geometry.V0.Commands.Body.Parser);
-    private readonly Google.Protobuf.Collections.RepeatedField<global::Melmedex.Api.Geometry.V0.Commands.Body> modifiedBodies_ = new Google.Protobuf.Collections.RepeatedField<global::Melmedex.Api.Geometry.V0.Commands.Body>();
+    private static readonly Google.Protobuf.FieldCodec<global::Melmedex.Api.Geometry.V0.Body> _repeated_modifiedBodies_codec
+        = Google.Protobuf.FieldCodec.ForMessage(26, global::Melmedex.Api.Geometry.V0.Body.Parser);
+    private readonly Google.Protobuf.Collections.RepeatedField<global::Melmedex.Api.Geometry.V0.Body> modifiedBodies_ = new Google.Protobuf.Collections.RepeatedField<global::Melmedex.Api.Geometry.V0.Body>();
     public const int DeletedBodiesFieldNumber = 4;
     /// <summary>
     /// Created and modified bodies carry a full Body message. All deleted entries, and every face,
@@ -139,14 +139,14 @@ namespace Melmedex.Api.Geometry.V0.Commands {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public Google.Protobuf.Collections.RepeatedField<global::Melmedex.Api.Geometry.V0.Commands.Body> CreatedBodies {
+    public Google.Protobuf.Collections.RepeatedField<global::Melmedex.Api.Geometry.V0.Body> CreatedBodies {
       // This returns the live list. Changes to it change this message directly.
       get { return createdBodies_; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public Google.Protobuf.Collections.RepeatedField<global::Melmedex.Api.Geometry.V0.Commands.Body> ModifiedBodies {
+    public Google.Protobuf.Collections.RepeatedField<global::Melmedex.Api.Geometry.V0.Body> ModifiedBodies {
       get { return modifiedBodies_; }
     }
 

@@ -6,12 +6,6 @@ using grpc = global::Grpc.Core;
 namespace Melmedex.Api.Geometry.V0.Commands {
   public static partial class Commands
   {
-    /// <summary>
-    /// This full name is what clients put in the call path; changing it breaks every client built
-    /// against the current name.
-    /// </summary>
-    static readonly string __ServiceName = "melmedex.api.geometry.v0.commands.Commands";
-
     [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
     static void __Helper_SerializeMessage(global::Google.Protobuf.IMessage message, grpc::SerializationContext context)
     {
@@ -48,6 +42,12 @@ namespace Melmedex.Api.Geometry.V0.Commands {
       // Other messages need a contiguous array, so the payload is copied into a fresh buffer
       // before parsing.
       return parser.ParseFrom(context.PayloadAsNewBuffer());
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+    static class __Helper_MessageCache<T>
+    {
+      public static readonly bool IsBufferMessage = global::System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(global::Google.Protobuf.IBufferMessage)).IsAssignableFrom(typeof(T));
     }
 
     /// <summary>
@@ -96,7 +96,7 @@ namespace Melmedex.Api.Geometry.V0.Commands {
       /// This method and ImprintProjectedCurves return the shared entity collection type rather
       /// than a dedicated response, so both callers read the same result shape.
       /// </summary>
-      virtual public global::System.Threading.Tasks.Task<global::Melmedex.Api.Geometry.V0.Commands.EntitiesCollection> ImprintCurves(global::Melmedex.Api.Geometry.V0.Commands.ImprintCurvesRequest request, grpc::ServerCallContext context)
+      virtual public global::System.Threading.Tasks.Task<global::Melmedex.Api.Geometry.V0.EntitiesCollection> ImprintCurves(global::Melmedex.Api.Geometry.V0.Commands.ImprintCurvesRequest request, grpc::ServerCallContext context)
       {
         throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
       }
@@ -105,7 +105,7 @@ namespace Melmedex.Api.Geometry.V0.Commands {
       /// This method takes the same request type as ProjectCurves, so one request message can drive
       /// either the projection alone or the projection followed by imprinting.
       /// </summary>
-      virtual public global::System.Threading.Tasks.Task<global::Melmedex.Api.Geometry.V0.Commands.EntitiesCollection> ImprintProjectedCurves(global::Melmedex.Api.Geometry.V0.Commands.ProjectCurvesRequest request, grpc::ServerCallContext context)
+      virtual public global::System.Threading.Tasks.Task<global::Melmedex.Api.Geometry.V0.EntitiesCollection> ImprintProjectedCurves(global::Melmedex.Api.Geometry.V0.Commands.ProjectCurvesRequest request, grpc::ServerCallContext context)
       {
         throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
       }
@@ -231,12 +231,12 @@ namespace Melmedex.Api.Geometry.V0.Commands {
         throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
       }
 
-      virtual public global::System.Threading.Tasks.Task<global::Melmedex.Api.Geometry.V0.Commands.BeamProperties> GetBeamProperties(global::Melmedex.Api.Dbu.V0.EntityIdentifier request, grpc::ServerCallContext context)
+      virtual public global::System.Threading.Tasks.Task<global::Melmedex.Api.Geometry.V0.BeamProperties> GetBeamProperties(global::Melmedex.Api.Dbu.V0.EntityIdentifier request, grpc::ServerCallContext context)
       {
         throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
       }
 
-      virtual public global::System.Threading.Tasks.Task<global::Melmedex.Api.Geometry.V0.Commands.BeamCrossSectionInfo> GetBeamCrossSectionInfo(global::Melmedex.Api.Dbu.V0.EntityIdentifier request, grpc::ServerCallContext context)
+      virtual public global::System.Threading.Tasks.Task<global::Melmedex.Api.Geometry.V0.BeamCrossSectionInfo> GetBeamCrossSectionInfo(global::Melmedex.Api.Dbu.V0.EntityIdentifier request, grpc::ServerCallContext context)
       {
         throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
       }
@@ -538,12 +538,12 @@ namespace Melmedex.Api.Geometry.V0.Commands {
         throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
       }
 
-      virtual public global::System.Threading.Tasks.Task<global::Melmedex.Api.Geometry.V0.Commands.CurveEvaluation> EvaluateNurbsCurve(global::Melmedex.Api.Geometry.V0.Commands.EvaluateNurbsCurveRequest request, grpc::ServerCallContext context)
+      virtual public global::System.Threading.Tasks.Task<global::Melmedex.Api.Geometry.V0.CurveEvaluation> EvaluateNurbsCurve(global::Melmedex.Api.Geometry.V0.Commands.EvaluateNurbsCurveRequest request, grpc::ServerCallContext context)
       {
         throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
       }
 
-      virtual public global::System.Threading.Tasks.Task<global::Melmedex.Api.Geometry.V0.Commands.CurveEvaluation> ProjectPoint(global::Melmedex.Api.Geometry.V0.Commands.ProjectPointRequest request, grpc::ServerCallContext context)
+      virtual public global::System.Threading.Tasks.Task<global::Melmedex.Api.Geometry.V0.CurveEvaluation> ProjectPoint(global::Melmedex.Api.Geometry.V0.Commands.ProjectPointRequest request, grpc::ServerCallContext context)
       {
         throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
       }

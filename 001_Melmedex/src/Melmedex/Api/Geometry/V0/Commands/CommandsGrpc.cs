@@ -6,14 +6,14 @@ namespace Melmedex.Api.Geometry.V0.Commands
     {
         /// <summary>
         /// The service name is half of every call's wire path: each Method below is sent as "/" +
-        /// this name + "/" + its method name, for example
-        /// "/melmedex.api.geometry.v0.commands.Commands/RenameMany". The server routes calls by
-        /// that exact text, so any change to this string, including a change of case, makes every
-        /// call in this class fail to find its handler. This field must stay above the Method
+        /// this name + "/" + its method name, and this name is the full name of the Commands service
+        /// in the descriptor. The server routes calls by that exact text, so any other name,
+        /// including a change of case, makes every call in this class fail to find its handler. This
+        /// field must stay above the Method
         /// fields. C# runs static field initializers in the order they appear in the text, and a
         /// Method built before this field is set would capture a null service name.
         /// </summary>
-        private static readonly string __ServiceName = "melmedex.api.geometry.v0.commands.Commands";
+        private static readonly string __ServiceName = global::Melmedex.Api.Geometry.V0.Commands.CommandsReflection.Descriptor.Services[0].FullName;
 
         /// <summary>
         /// Each marshaller pairs the shared serialize helper with the Parser of one message type.

@@ -166,11 +166,11 @@ namespace Melmedex.Api.Geometry.V0.Commands
 
         /// <summary>Field number for the "radial_direction" field.</summary>
         public const int RadialDirectionFieldNumber = 8;
-        private global::Melmedex.Api.Geometry.V0.Commands.Direction radialDirection_;
+        private global::Melmedex.Api.Geometry.V0.Direction radialDirection_;
 
         [global::System.Diagnostics.DebuggerNonUserCode]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public global::Melmedex.Api.Geometry.V0.Commands.Direction RadialDirection
+        public global::Melmedex.Api.Geometry.V0.Direction RadialDirection
         {
             get { return radialDirection_; }
             set { radialDirection_ = value; }
@@ -367,7 +367,7 @@ namespace Melmedex.Api.Geometry.V0.Commands
             }
             if (other.radialDirection_ != null) {
                 if (radialDirection_ == null) {
-                    RadialDirection = new global::Melmedex.Api.Geometry.V0.Commands.Direction();
+                    RadialDirection = new global::Melmedex.Api.Geometry.V0.Direction();
                 }
                 RadialDirection.MergeFrom(other.RadialDirection);
             }
@@ -433,7 +433,7 @@ namespace Melmedex.Api.Geometry.V0.Commands
                     }
                     case 66: {
                         if (radialDirection_ == null) {
-                            RadialDirection = new global::Melmedex.Api.Geometry.V0.Commands.Direction();
+                            RadialDirection = new global::Melmedex.Api.Geometry.V0.Direction();
                         }
                         input.ReadMessage(RadialDirection);
                         break;

@@ -96,7 +96,7 @@ namespace OpticsMultiphysics.Api.V212.Optics_MP_AddIn.UI_Extensions
                 RIchart.ChartAreas["ChartArea1"].AxisY.Minimum = minValue;
 
                 RIchart.ChartAreas["ChartArea1"].AxisX.Minimum = 100;
-                RIchart.ChartAreas["ChartArea1"].AxisX.Maximum = 10000;
+                RIchart.ChartAreas["ChartArea1"].AxisX.Maximum = wl[11];
                 RIchart.ChartAreas["ChartArea1"].AxisX.IsLogarithmic = true;
             }
             den_1.Enabled = false;

@@ -63,6 +63,7 @@ namespace OpticsMultiphysics.Api.V212.Optics_MP_AddIn.UI_Extensions
             {
                 System.Windows.Forms.MessageBox.Show("Please select at least 1 inverse or direct simulation");
                 this.Close();
+                return;
             }
             int simulationcount = 0;
             foreach (IDocObject curveobject in plottypeselected)
@@ -85,6 +86,7 @@ namespace OpticsMultiphysics.Api.V212.Optics_MP_AddIn.UI_Extensions
             {
                 System.Windows.Forms.MessageBox.Show("No simulation feature has been selected");
                 this.Close();
+                return;
             }
             // This dictionary is handed whole to the script in create_optiSlang_file. Renaming or
             // dropping a key changes what that script receives.
@@ -125,11 +127,11 @@ namespace OpticsMultiphysics.Api.V212.Optics_MP_AddIn.UI_Extensions
             // This must run after argDictionary holds the names, version and model path, because
             // it receives the whole dictionary.
             create_optiSlang_file((int)argDictionary["speos_version"]);
-            // The request runs on its own thread, so this call returns before either dictionary is
-            // filled. The trees below show only what has arrived by then.
+            // The request runs on its own thread, and this call waits for its answer, so the trees
+            // below show what the host returned.
             published_parameters(sim_names);
             int index = 0;
-            MessageBox.Show("Connection with RPC Port 5" + published_dict.Count + responses_dict.Count + "51 was started.");
+            MessageBox.Show("Connection with RPC Port 50051 was started.");
             // Tree nodes are added in dictionary order, so Nodes[index] is the group node just
             // added for this key.
             foreach (var key in published_dict)
@@ -888,6 +890,7 @@ if __name__ == ""__main__"":
                     }
                 });
                 thread1.Start();
+                thread1.Join();
             }
             catch (Exception ex)
             {

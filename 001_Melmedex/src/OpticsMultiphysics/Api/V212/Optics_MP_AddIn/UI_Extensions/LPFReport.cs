@@ -48,6 +48,8 @@ namespace OpticsMultiphysics.Api.V212.Optics_MP_AddIn.UI_Extensions {
           version = br.ReadSingle();
           br.Close();
         }
+      } else {
+        return;
       }
 
       // Only format version 2.2 is accepted, compared as an exact float.

@@ -521,6 +521,10 @@ namespace OpticsMultiphysics.Api.V212.Optics_MP_AddIn.UI_Extensions
 
           
                 }
+                else
+                {
+                    return;
+                }
                 // Backslashes are doubled before the path is passed to the script.
                 rayfiles = rayfiles.Replace("\\", "\\\\");
                 Dictionary<string, Object> ScriptParameters = new Dictionary<string, Object>();

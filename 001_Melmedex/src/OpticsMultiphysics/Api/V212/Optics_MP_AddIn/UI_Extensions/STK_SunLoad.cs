@@ -61,7 +61,7 @@ namespace OpticsMultiphysics.Api.V212.Optics_MP_AddIn.UI_Extensions
             string[,] filtered_csv = new string[source_number, alldata.GetLength(1) - 1];
             int filtered_index = 0;
 
-            for (int i = 0; i < alldata.GetLength(0) - 1; i++)
+            for (int i = 0; i < alldata.GetLength(0); i++)
             {
                 if (header[i] == "Time (EpSec)")
                 {
@@ -241,7 +241,7 @@ namespace OpticsMultiphysics.Api.V212.Optics_MP_AddIn.UI_Extensions
                 string[,] filtered_csv = new string[source_number, alldata.GetLength(1) - 1];
                 int filtered_index = 0;
 
-                for (int i = 0; i < alldata.GetLength(0) - 1; i++)
+                for (int i = 0; i < alldata.GetLength(0); i++)
                 {
                     if (header[i] == "Time (EpSec)")
                     {

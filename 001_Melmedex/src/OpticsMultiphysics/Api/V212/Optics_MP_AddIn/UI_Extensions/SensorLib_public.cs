@@ -6,11 +6,10 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using OblaLio.Api.V232;
+using SCApplication = OblaLio.Api.V232.Application;
 using OblaLio.Api.V232.Geometry;
 
-using OpticsMultiphysics.Api.V212.Optics_MP_AddIn.Core;
 using OpticsMultiphysics.Api.V212.Optics_MP_AddIn.UI_Extensions;
-using OpticsMultiphysics.Api.V212.Optics_MP_AddIn.UI;
 
 namespace OpticsMultiphysics.Api.V212.Optics_MP_AddIn.UI_Extensions
 {
@@ -219,7 +218,7 @@ namespace OpticsMultiphysics.Api.V212.Optics_MP_AddIn.UI_Extensions
 
             // The script is looked up in the current user's OblaLio published scripts folder.
             string script = Path.Combine(scripts_path, "melmedex_optical_automation", "application", "sensor_importer.py");
-            Application.RunScript(script, this.argDictionary);
+            SCApplication.RunScript(script, this.argDictionary);
             Close();
         }
 
