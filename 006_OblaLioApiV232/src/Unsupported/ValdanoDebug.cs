@@ -7,7 +7,6 @@ namespace OblaLio.Api.V232.Unsupported
   using System;
   using System.Collections.Generic;
   using System.Linq;
-  using OblaLio.Api.V232.Display;
   using OblaLio.Api.V232.Geometry;
   using OblaLio.Api.V232.Modeler;
   using OblaLio.SessionCore;

@@ -24,6 +24,8 @@ namespace OblaLio.Api.V232
 
         public DocObject Master => this;
         public IDocObject Parent => parent;
+        /// <summary>The top of the object's parent chain (its part).</summary>
+        public IDocObject Root => parent == null ? this : parent.Root;
         public virtual Document Document => parent?.Document;
         public virtual ICollection<IDocObject> Children => children;
 

@@ -17,6 +17,17 @@ namespace OblaLio.Api.V232.Geometry
         public static bool operator ==(Point a, Point b) => a.Equals(b);
         public static bool operator !=(Point a, Point b) => !a.Equals(b);
         public override string ToString() => $"({X}, {Y}, {Z})";
+        public static Vector operator -(Point a, Point b) => Vector.Create(a.X - b.X, a.Y - b.Y, a.Z - b.Z);
+    }
+
+    public partial struct Vector
+    {
+        Vector(double x, double y, double z) { X = x; Y = y; Z = z; }
+        public static Vector Create(double x, double y, double z) => new Vector(x, y, z);
+        public double X { get; }
+        public double Y { get; }
+        public double Z { get; }
+        public double Magnitude => Math.Sqrt(X * X + Y * Y + Z * Z);
     }
 
     public partial class Line

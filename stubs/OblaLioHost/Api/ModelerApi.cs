@@ -12,6 +12,9 @@ namespace OblaLio.Api.V232.Modeler
         public override bool Equals(object obj) => obj is Topology other && other.GetType() == GetType() && Equals(other.Subject, Subject);
         public override int GetHashCode() => Subject.GetHashCode();
 
+        internal static Topology Wrap(OblaLio.Modeler.ITopology topology) =>
+            topology is OblaLio.Modeler.IFace face ? Face.Wrap(face) : topology is OblaLio.Modeler.IEdge edge ? (Topology)Edge.Wrap(edge) : null;
+
         public static OblaLio.Modeler.ITopology Unwrap(string argName, Topology topology)
         {
             Argument.ObjectIsNotNull(argName, topology);
@@ -32,6 +35,8 @@ namespace OblaLio.Api.V232.Modeler
             Argument.ObjectIsNotNull(argName, face);
             return face.RawSubject;
         }
+
+        public static ICollection<OblaLio.Modeler.IFace> Unwrap(string argName, IEnumerable<Face> faces) => faces.Select(f => Unwrap(argName, f)).ToList();
     }
 
     public partial class Edge : Topology
@@ -47,5 +52,7 @@ namespace OblaLio.Api.V232.Modeler
             Argument.ObjectIsNotNull(argName, edge);
             return edge.RawSubject;
         }
+
+        public static ICollection<OblaLio.Modeler.IEdge> Unwrap(string argName, IEnumerable<Edge> edges) => edges.Select(e => Unwrap(argName, e)).ToList();
     }
 }

@@ -71,5 +71,6 @@ namespace OblaLio.Api.V232
         }
 
         public static ICollection<Window> GetWindows(Document document) => windows.Where(w => w.Document == document).ToList();
+        public static ICollection<Window> GetWindows(Part part) => windows.Where(w => w.Document.MainPart == part).ToList();
     }
 }

@@ -25,7 +25,7 @@ namespace OblaLio.Api.V232
         public Type SubjectType { get; }
     }
 
-    [AttributeUsage(AttributeTargets.Class)]
+    [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
     public partial class WrapperCreatorAttribute : Attribute
     {
         public WrapperCreatorAttribute(Type wrapperType, WrapperFlags flags = WrapperFlags.None) { WrapperType = wrapperType; Flags = flags; }
@@ -102,7 +102,7 @@ namespace OblaLio.Api.V232
         public IDocObject Original => null;
 
         internal static DocObject Wrap(object subject) => (DocObject)WrapperRegistry.Wrap(subject);
-        internal static ICollection<IDocObject> Wrap(System.Collections.IEnumerable subjects) => subjects.Cast<object>().Select(WrapperRegistry.Wrap).Cast<IDocObject>().ToList();
+        internal static IList<IDocObject> Wrap(System.Collections.IEnumerable subjects) => subjects.Cast<object>().Select(WrapperRegistry.Wrap).Cast<IDocObject>().ToList();
 
         internal static object Unwrap(string argName, DocObject wrapper)
         {
@@ -130,9 +130,9 @@ namespace OblaLio.Api.V232
         public ICollection<T> GetDescendants<T>() where T : class, IDocObject => new List<T>();
 
         internal static IDocObject Wrap(object subject) => (IDocObject)WrapperRegistry.Wrap(subject);
-        internal static ICollection<IDocObject> Wrap(System.Collections.IEnumerable subjects) => DocObject.Wrap(subjects);
+        internal static IList<IDocObject> Wrap(System.Collections.IEnumerable subjects) => DocObject.Wrap(subjects);
 
-        internal static object Unwrap(string argName, IDocObject wrapper)
+        internal static dynamic Unwrap(string argName, IDocObject wrapper)
         {
             Argument.ObjectIsNotNull(argName, wrapper);
             return (wrapper as DocObjectGeneral)?.RawSubject ?? (wrapper as DocObject)?.RawSubject;
@@ -148,7 +148,7 @@ namespace OblaLio.Api.V232
 
 namespace OblaLio.Api.V232
 {
-    public partial interface IHasVisibility
+    public partial interface IHasVisibility : IHasLayer
     {
         IHasLayer Master { get; }
     }
@@ -173,7 +173,7 @@ namespace OblaLio.Api.V232
     /// <summary>A public object that holds a layer (a master, which occurrences show).</summary>
     public partial interface IHasLayer { }
 
-    public partial class PenStroke : DocObject, IPenStroke, IHasLayer
+    public partial class PenStroke : DocObject, IPenStroke
     {
         IHasLayer IHasVisibility.Master => this;
     }

@@ -252,11 +252,6 @@ namespace OblaLio
         public void SetOption(string name, bool value) => IncubatorOptions.SetOption(name, value);
     }
 
-    public static partial class ScriptHelper
-    {
-        public static bool FormClosing { get; set; }
-    }
-
     /// <summary>The host's remoting channel for API clients; the stand-in registers a TCP channel on a free port.</summary>
     public static partial class TcpHelper
     {

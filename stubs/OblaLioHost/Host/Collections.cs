@@ -45,6 +45,9 @@ namespace OblaLio.Collections
     {
         public static IEnumerable<T> Filter<T>(this IEnumerable<T> items, System.Func<T, bool> keep) => items.Where(keep);
 
+        public static T GetMemberByIndex<T>(this IEnumerable<T> items, int index) => items.ElementAt(index);
+        public static T GetFirstMember<T>(this IEnumerable<T> items) => items.First();
+
         /// <summary>True with the member when the collection holds exactly one.</summary>
         public static bool TryGetSingleMember<T>(this IEnumerable<T> items, out T member)
         {
@@ -58,7 +61,8 @@ namespace OblaLio.Collections
     {
         public static ICollection<T> Collection<T>(T item) => new List<T> { item };
         public static List<T> ToList<T>(IEnumerable<T> items) => new List<T>(items);
-        public static TOut[] ToArray<TIn, TOut>(IEnumerable<TIn> items, System.Func<TIn, TOut> convert) => items.Select(convert).ToArray();
+        public static T[] ToArray<T>(IEnumerable<T> items) => items.ToArray();
+        public static TOut[] ToArray<TIn, TOut>(IEnumerable<TIn> items, System.Converter<TIn, TOut> convert) => items.Select(x => convert(x)).ToArray();
 
         public static bool Equals<T>(ICollection<T> a, ICollection<T> b) => a.Count == b.Count && !a.Except(b).Any();
 

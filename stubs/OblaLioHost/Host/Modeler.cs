@@ -5,14 +5,22 @@ namespace OblaLio.Modeler
     {
         bool IsDeleted { get; }
         /// <summary>The topology's key, unique in the session.</summary>
-        int Key { get; }
+        int? Key { get; }
     }
 
-    public partial interface IFace : ITopology { }
+    public partial interface IFace : ITopology
+    {
+        /// <summary>The body the face bounds.</summary>
+        object Body { get; }
+        System.Collections.Generic.ICollection<IEdge> Edges { get; }
+    }
     public partial interface IEdge : ITopology
     {
         IVertex Start { get; }
         IVertex End { get; }
+        /// <summary>The curve the edge lies on, if any.</summary>
+        object Curve { get; }
+        System.Collections.Generic.ICollection<IFace> Faces { get; }
     }
 
     public partial interface IVertex : ITopology { }
@@ -21,16 +29,22 @@ namespace OblaLio.Modeler
     public abstract partial class ModelerTopology : ITopology
     {
         static int lastKey;
-        public int Key { get; } = System.Threading.Interlocked.Increment(ref lastKey);
+        public int? Key { get; } = System.Threading.Interlocked.Increment(ref lastKey);
         public bool IsDeleted { get; private set; }
         public void Delete() => IsDeleted = true;
     }
 
-    public partial class ModelerFace : ModelerTopology, IFace { }
+    public partial class ModelerFace : ModelerTopology, IFace
+    {
+        public object Body { get; set; }
+        public System.Collections.Generic.ICollection<IEdge> Edges { get; } = new System.Collections.Generic.List<IEdge>();
+    }
     public partial class ModelerEdge : ModelerTopology, IEdge
     {
         public IVertex Start { get; set; }
         public IVertex End { get; set; }
+        public object Curve { get; set; }
+        public System.Collections.Generic.ICollection<IFace> Faces { get; } = new System.Collections.Generic.List<IFace>();
     }
 
     public partial class ModelerVertex : ModelerTopology, IVertex { }
@@ -71,6 +85,13 @@ namespace OblaLio.Modeler
 
 namespace OblaLio.Modeler
 {
+    /// <summary>Buffers the tracker notices of the operations run inside the block; the stand-in passes them straight on.</summary>
+    public partial class BufferedTrackerBlock : System.IDisposable
+    {
+        public BufferedTrackerBlock(object tracker) { }
+        public void Dispose() { }
+    }
+
     /// <summary>Fits curves through chains of trimmed curves; the stand-in modeler fits none.</summary>
     public static partial class FitCurveHelper
     {

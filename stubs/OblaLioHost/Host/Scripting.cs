@@ -135,3 +135,38 @@ namespace OblaLio.UserInterface
         public int NestingLevel { get; set; }
     }
 }
+
+namespace OblaLio.Commands.Scripting.Helpers
+{
+    /// <summary>The script API's notices: objects deleted or about to be, feature-track commands finished, feature-track messages.</summary>
+    public static partial class APIHelper
+    {
+        public enum MessageType { Information, Warning, Error }
+
+        public partial class FeatureTrackCommandCompleteArgs : EventArgs { }
+
+        public partial class FeatureTrackMessageArgs : EventArgs
+        {
+            public FeatureTrackMessageArgs(string message, MessageType type) { Message = message; Type = type; }
+            public string Message { get; }
+            public MessageType Type { get; }
+        }
+
+        public static event EventHandler<OblaLio.SubjectEventArgs<ICollection<OblaLio.IEvaluation>>> Deleted;
+        /// <summary>Raised with the objects as sender; a handler may cancel the deletion.</summary>
+        public static event EventHandler<System.ComponentModel.CancelEventArgs> Deleting;
+        public static event EventHandler<FeatureTrackCommandCompleteArgs> FeatureTrackStateCommandComplete;
+        public static event EventHandler<FeatureTrackMessageArgs> FeatureTrackMessage;
+
+        public static bool OnDeleting(ICollection<OblaLio.IEvaluation> objects)
+        {
+            var args = new System.ComponentModel.CancelEventArgs();
+            Deleting?.Invoke(objects, args);
+            return !args.Cancel;
+        }
+
+        public static void OnDeleted(ICollection<OblaLio.IEvaluation> objects) => Deleted?.Invoke(null, new OblaLio.SubjectEventArgs<ICollection<OblaLio.IEvaluation>>(objects));
+        public static void OnFeatureTrackCommandComplete() => FeatureTrackStateCommandComplete?.Invoke(null, new FeatureTrackCommandCompleteArgs());
+        public static void OnFeatureTrackMessage(string message, MessageType type) => FeatureTrackMessage?.Invoke(null, new FeatureTrackMessageArgs(message, type));
+    }
+}

@@ -15,3 +15,13 @@ namespace OblaLio.Api.V232.Internal
 {
     public partial class ControlCaddy { }
 }
+
+namespace OblaLio
+{
+    /// <summary>A host event argument that names one subject.</summary>
+    public partial class SubjectEventArgs<T> : EventArgs
+    {
+        public SubjectEventArgs(T subject) { Subject = subject; }
+        public T Subject { get; }
+    }
+}

@@ -8,6 +8,8 @@ namespace OblaLio.UserInterface
     {
         View SelectedView { get; }
         View ActiveView { get; }
+        /// <summary>The design context at the window's root.</summary>
+        object RootContext { get; }
     }
 
     public enum UpdateSceneType { AllThumbnails, All }
@@ -35,6 +37,7 @@ namespace OblaLio.UserInterface
         internal OblaLio.Api.V232.Window Wrapper;
         public View SelectedView { get; } = new View();
         public View ActiveView => SelectedView;
+        public object RootContext => null;
         public string MelmedexSystemName { get; set; }
         public event Action<object, OblaLio.IDatum> ActiveToolDatumCreated;
         public void UpdateScenes(UpdateSceneType type, bool force, bool wait) { }

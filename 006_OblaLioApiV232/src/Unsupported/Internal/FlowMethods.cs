@@ -12,9 +12,7 @@ namespace OblaLio.Api.V232.Unsupported.Internal
 	using System.Collections.Generic;
 	using Collections;
 	using OblaLio.Api.V232;
-	using OblaLio.Api.V232.Melmedex;
 	using OblaLio.Api.V232.Geometry;
-	using OblaLio.Api.V232.Geometry.Nurbs;
 	using OblaLio;
 
 	/// <summary>

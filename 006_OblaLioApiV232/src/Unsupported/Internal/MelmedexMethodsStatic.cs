@@ -20,7 +20,7 @@ namespace OblaLio.Api.V232.Unsupported.Internal
         )
         {
             if (!OblaLio.License.Instance.AllowWarpAPI())
-                throw License.LicenseViolation;
+                throw OblaLio.License.LicenseViolation;
 
             var retVal = new List<OblaLio.Api.V232.IDesignBody>();
             IDictionary<OblaLio.Modeler.IFace, OblaLio.Modeler.IFace> faceMap = null;
@@ -52,7 +52,7 @@ namespace OblaLio.Api.V232.Unsupported.Internal
         )
         {
             if (!OblaLio.License.Instance.AllowWarpAPI())
-                throw License.LicenseViolation;
+                throw OblaLio.License.LicenseViolation;
 
             var retVal = new List<OblaLio.Api.V232.IDesignBody>();
             IDictionary<OblaLio.Modeler.IFace, OblaLio.Modeler.IFace> faceMap = null;
