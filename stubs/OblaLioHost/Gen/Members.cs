@@ -312,8 +312,9 @@ namespace OblaLio.Api.V232
     }
     public partial class DesignFace
     {
-        public static dynamic Unwrap(dynamic a0, dynamic a1) => default;
-        public static dynamic Wrap(dynamic a0) => default;
+        public static dynamic Unwrap(string a0, DesignFace a1) => WrapperHelper.Unwrap((object)a1, a0);
+        public static dynamic Unwrap(string a0, IEnumerable<DesignFace> a1) => System.Linq.Enumerable.ToList(System.Linq.Enumerable.Select(a1, w => (object)WrapperHelper.Unwrap((object)w, a0)));
+        public static DesignFace Wrap(object a0) => WrapperRegistry.Wrap(a0) as DesignFace;
     }
     public static partial class DesignFaceGeneral
     {
@@ -333,12 +334,12 @@ namespace OblaLio.Api.V232
     }
     public partial class DocumentMaterial
     {
-        public static dynamic Unwrap(dynamic a0, dynamic a1) => default;
-        public static dynamic Wrap(dynamic a0) => default;
+        public static dynamic Unwrap(string a0, DocumentMaterial a1) => WrapperHelper.Unwrap((object)a1, a0);
+        public static DocumentMaterial Wrap(object a0) => WrapperRegistry.Wrap(a0) as DocumentMaterial;
     }
     public partial class DrawingSheet
     {
-        public static dynamic Wrap(dynamic a0) => default;
+        public static DrawingSheet Wrap(object a0) => WrapperRegistry.Wrap(a0) as DrawingSheet;
     }
     public partial class EdgeConvexity
     {
@@ -411,7 +412,7 @@ namespace OblaLio.Api.V232
     }
     public partial class Hole
     {
-        public static dynamic Wrap(dynamic a0) => default;
+        public static Hole Wrap(object a0) => WrapperRegistry.Wrap(a0) as Hole;
     }
     public partial interface IBarcode
     {
@@ -501,7 +502,7 @@ namespace OblaLio.Api.V232
     }
     public partial class InspectResult
     {
-        public static dynamic Wrap(dynamic a0) => default;
+        public static InspectResult Wrap(object a0) => WrapperRegistry.Wrap(a0) as InspectResult;
     }
     public partial class IntPoint<T1, T2>
     {
@@ -524,7 +525,7 @@ namespace OblaLio.Api.V232
         public dynamic HasValue { get; set; }
         public dynamic Value { get; set; }
         public dynamic VolumeOrAreaProperties { get; set; }
-        public static dynamic Wrap(dynamic a0) => default;
+        public static MassProperties Wrap(object a0) => WrapperRegistry.Wrap(a0) as MassProperties;
     }
     public static partial class MaterialHelper
     {
@@ -584,7 +585,7 @@ namespace OblaLio.Api.V232
     }
     public partial class OffsetErrorInfo
     {
-        public static dynamic Wrap(dynamic a0) => default;
+        public static OffsetErrorInfo Wrap(object a0) => WrapperRegistry.Wrap(a0) as OffsetErrorInfo;
     }
     public partial class Part
     {
@@ -751,16 +752,16 @@ namespace OblaLio.Api.V232.Geometry
         public dynamic Center { get; set; }
         public static dynamic Empty { get; set; }
         public dynamic IsEmpty { get; set; }
-        public static dynamic Wrap(dynamic a0) => default;
+        public static Box Wrap(object a0) => WrapperRegistry.Wrap(a0) as Box;
     }
     public partial class BoxUV
     {
         public static dynamic Empty { get; set; }
         public dynamic HasValue { get; set; }
-        public static dynamic Unwrap(dynamic a0, dynamic a1) => default;
+        public static dynamic Unwrap(string a0, BoxUV a1) => WrapperHelper.Unwrap((object)a1, a0);
         public dynamic Value { get; set; }
         public static dynamic Wrap() => default;
-        public static dynamic Wrap(dynamic a0) => default;
+        public static BoxUV Wrap(object a0) => WrapperRegistry.Wrap(a0) as BoxUV;
     }
     public partial class CurveEvaluation
     {
@@ -783,14 +784,14 @@ namespace OblaLio.Api.V232.Geometry
     {
         public Direction(dynamic a0, dynamic a1, dynamic a2) { }
         public static dynamic Create(dynamic a0, dynamic a1, dynamic a2) => default;
-        public static dynamic Unwrap(dynamic a0, dynamic a1) => default;
+        public static dynamic Unwrap(string a0, Direction a1) => WrapperHelper.Unwrap((object)a1, a0);
         public dynamic X { get; set; }
         public dynamic Y { get; set; }
         public dynamic Z { get; set; }
     }
     public partial class Frame
     {
-        public static dynamic Unwrap(dynamic a0, dynamic a1) => default;
+        public static dynamic Unwrap(string a0, Frame a1) => WrapperHelper.Unwrap((object)a1, a0);
     }
     public partial interface IHasCollisionData
     {
@@ -809,7 +810,7 @@ namespace OblaLio.Api.V232.Geometry
     public partial class Line
     {
         public static dynamic Unwrap(dynamic a0, dynamic a1) => default;
-        public static dynamic Wrap(dynamic a0) => default;
+        public static Line Wrap(object a0) => WrapperRegistry.Wrap(a0) as Line;
     }
     public partial class Matrix
     {
@@ -819,16 +820,17 @@ namespace OblaLio.Api.V232.Geometry
         public static dynamic Identity { get; set; }
         public dynamic Inverse { get; set; }
         public dynamic IsIdentity { get; set; }
-        public static dynamic Unwrap(dynamic a0, dynamic a1) => default;
-        public static dynamic Wrap(dynamic a0) => default;
+        public static dynamic Unwrap(string a0, Matrix a1) => WrapperHelper.Unwrap((object)a1, a0);
+        public static Matrix Wrap(object a0) => WrapperRegistry.Wrap(a0) as Matrix;
     }
     public partial class Plane
     {
         public dynamic Frame { get; set; }
         public static dynamic PlaneXY { get; set; }
         public static dynamic Unwrap(dynamic a0) => default;
-        public static dynamic Unwrap(dynamic a0, dynamic a1) => default;
-        public static dynamic Wrap(dynamic a0) => default;
+        public static dynamic Unwrap(string a0, Plane a1) => WrapperHelper.Unwrap((object)a1, a0);
+        public static dynamic Unwrap(string a0, IEnumerable<Plane> a1) => System.Linq.Enumerable.ToList(System.Linq.Enumerable.Select(a1, w => (object)WrapperHelper.Unwrap((object)w, a0)));
+        public static Plane Wrap(object a0) => WrapperRegistry.Wrap(a0) as Plane;
     }
     public partial struct Point
     {
@@ -839,11 +841,11 @@ namespace OblaLio.Api.V232.Geometry
     {
         public static dynamic Create(dynamic a0, dynamic a1) => default;
         public static dynamic Origin { get; set; }
-        public static dynamic Wrap(dynamic a0) => default;
+        public static PointUV Wrap(object a0) => WrapperRegistry.Wrap(a0) as PointUV;
     }
     public partial class Surface
     {
-        public static dynamic Wrap(dynamic a0) => default;
+        public static Surface Wrap(object a0) => WrapperRegistry.Wrap(a0) as Surface;
     }
     public partial class TransformedData<T>
     {
@@ -866,7 +868,6 @@ namespace OblaLio.Api.V232.Modeler
         public static dynamic InconsistentBodies { get; set; }
         public dynamic ProjectPoint(dynamic a0) => default;
         public void Transform(dynamic a0) { }
-        public static dynamic Wrap(dynamic a0) => default;
         public dynamic WrapPlanarCurves(dynamic a0, dynamic a1, dynamic a2, dynamic a3, dynamic a4) => default;
         public dynamic WrapPlanarCurvesParallel(dynamic a0, dynamic a1, dynamic a2, dynamic a3, dynamic a4, dynamic a5, dynamic a6) => default;
     }

@@ -291,6 +291,10 @@ namespace OblaLio.Api.V232.Modeler
     {
         internal new OblaLio.Modeler.ISolidBody Subject => (OblaLio.Modeler.ISolidBody)base.Subject;
 
+        internal static Body Wrap(OblaLio.Modeler.ISolidBody body) => body == null ? null : new Body(body);
+        internal static System.Collections.Generic.IList<Body> Wrap(System.Collections.Generic.IEnumerable<OblaLio.Modeler.ISolidBody> bodies) =>
+            System.Linq.Enumerable.ToList(System.Linq.Enumerable.Select(bodies, Wrap));
+
         internal static new OblaLio.Modeler.ISolidBody Unwrap(string argName, Body body)
         {
             Argument.ObjectIsNotNull(argName, body);
