@@ -7,7 +7,7 @@ runner="$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.cons
 export MONO_IOMAP=all
 results="$(mktemp -d)/results.xml"
 status=0
-xvfb-run -a mono "$runner" tests/*/bin/Release/*.Tests.dll -noshadow -parallel none -xml "$results" || status=$?
+timeout 1500 xvfb-run -a mono "$runner" tests/*/bin/Release/*.Tests.dll -noshadow -parallel none -xml "$results" || status=$?
 python3 - "$results" <<'PY'
 import sys, xml.etree.ElementTree as ET
 runs = ET.parse(sys.argv[1]).getroot().findall("assembly")
