@@ -153,7 +153,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
             int legendWidth = Legends.Count > 0 && shown.Count > 0 ? 140 : 0;
             var plot = new Rectangle(60, 30, Math.Max(Width - 80 - legendWidth, 10), Math.Max(Height - 80, 10));
             g.DrawRectangle(Pens.Black, plot);
-            g.DrawString(x0.ToString("G4") + " .. " + x1.ToString("G4") + (logX ? " (log)" : "") + "  " + area.AxisX.Title, Font, Brushes.Black, plot.Left, plot.Bottom + 6);
+            Func<double, string> label = x => (logX ? Math.Pow(10, x) : x).ToString("G4");
+            g.DrawString(label(x0) + " .. " + label(x1) + (logX ? " (log)" : "") + "  " + area.AxisX.Title, Font, Brushes.Black, plot.Left, plot.Bottom + 6);
             g.DrawString(y1.ToString("G4"), Font, Brushes.Black, 2, plot.Top);
             g.DrawString(y0.ToString("G4"), Font, Brushes.Black, 2, plot.Bottom - 14);
             g.DrawString(area.AxisY.Title ?? "", Font, Brushes.Black, 2, plot.Top + plot.Height / 2);
