@@ -69,8 +69,21 @@ namespace HostExample
                 CloseWindowsAfter(delay);
 
             var speosService = SpeosParametersService.Start();
-            bool ran = command.Execute(data);
-            speosService?.ShutdownAsync().Wait();
+            bool ran;
+            try
+            {
+                ran = command.Execute(data);
+            }
+            catch (Exception e)
+            {
+                // The host reports a command that fails, as its error window would, instead of going down with it.
+                Console.Error.WriteLine(command.Name + " failed: " + e.GetType().Name + ": " + e.Message);
+                return 1;
+            }
+            finally
+            {
+                speosService?.ShutdownAsync().Wait();
+            }
             Console.WriteLine(command.Name + (ran ? " ran" : " is disabled"));
             return ran ? 0 : 1;
         }
