@@ -356,6 +356,30 @@ namespace Melmedex.Tests.AddIn
             Assert.True(File.Exists(mark));
         }
 
+        [Theory]
+        [InlineData("Optics Multiphysics.Bug", "BUG_REPORT_FORM_ID")]
+        [InlineData("Optics Multiphysics.Enhancement", "ENHANCEMENT_FORM_ID")]
+        public void BugAndEnhancementStartTheirForms(string command, string form)
+        {
+            Host.Open(Objects);
+            // Mono starts a name with slashes as a path below the working folder: a program placed
+            // at the form's address stands for the browser and leaves a mark when started.
+            string folder = Path.Combine(Host.Folder, "Browser");
+            string page = Path.Combine(folder, "https:", "forms.office.com", "Pages", "ResponsePage.aspx?id=" + form);
+            string mark = Path.Combine(folder, "started");
+            Directory.CreateDirectory(Path.GetDirectoryName(page));
+            File.Delete(mark);
+            File.WriteAllText(page, "#!/bin/sh\ntouch '" + mark + "'\n");
+            System.Diagnostics.Process.Start("chmod", "+x '" + page + "'").WaitForExit();
+            string previous = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = folder;
+            try { Host.Run(command); }
+            finally { Environment.CurrentDirectory = previous; }
+            for (int i = 0; i < 100 && !File.Exists(mark); i++)
+                System.Threading.Thread.Sleep(50);
+            Assert.True(File.Exists(mark));
+        }
+
         [Fact]
         public void ErrorShowsTheTextItIsHanded()
         {
