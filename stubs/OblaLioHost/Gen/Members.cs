@@ -7,55 +7,55 @@ namespace OblaLio
 {
     public static partial class Beam
     {
-        public static dynamic GetBeamProfileAspect(dynamic a0) => default;
+        public static dynamic GetBeamProfileAspect(object a0) => default;
     }
     public static partial class CombineMultipleBodies
     {
-        public static dynamic ManifoldCombine(dynamic a0, dynamic a1, dynamic a2, dynamic a3, ref OblaLio.Api.V232.BooleanFailureInfo a4) => default;
+        public static bool ManifoldCombine(OblaLio.Modeler.ISolidBody targetBody, List<OblaLio.Modeler.ISolidBody> toolBodies, OblaLio.Api.V232.BodyTracker bt, OblaLio.Api.V232.ModelerStatus status, ref OblaLio.Api.V232.BooleanFailureInfo a4) => default;
     }
     public static partial class CurvePrimitive
     {
-        public static dynamic Create(dynamic a0) => default;
+        public static OblaLio.Api.V232.Primitive Create(OblaLio.Api.V232.Geometry.ITrimmedCurve curve) => default;
     }
     public static partial class Design
     {
-        public static dynamic GetDesign(dynamic a0) => default;
+        public static object GetDesign(dynamic a0) => default;
     }
     public partial class DocManager
     {
-        public dynamic GetContext(dynamic a0) => default;
-        public void RetireUnusedDocuments(dynamic a0) { }
+        public dynamic GetContext(object a0) => default;
+        public void RetireUnusedDocuments(bool a0) { }
     }
     public partial class Document
     {
-        public dynamic Wrap(dynamic a0) => default;
+        public object Wrap(object a0) => default;
     }
     public static partial class FileName
     {
-        public static dynamic DoesFileRequiresPartManagerImport(dynamic a0) => default;
+        public static bool DoesFileRequiresPartManagerImport(string path) => default;
     }
     public partial interface IBlocking
     {
     }
     public partial interface IDesign
     {
-        dynamic RootPart { get; set; }
+        OblaLio.Api.V232.IPart RootPart { get; set; }
     }
     public partial interface IDesignFace
     {
-        dynamic ModelerFace { get; set; }
+        OblaLio.Modeler.IFace ModelerFace { get; set; }
     }
     public partial interface IDocument
     {
-        void AddReplacement(dynamic a0, dynamic a1);
-        dynamic GetObjectId(dynamic a0);
+        void AddReplacement(OblaLio.IMoniker orig, OblaLio.IMoniker newVal);
+        OblaLio.ObjectId GetObjectId(object a0);
         dynamic Id { get; set; }
         dynamic RuntimeKey { get; set; }
     }
     public partial interface IHasMaterial
     {
-        dynamic EffectiveMaterial { get; set; }
-        dynamic OverrideMaterial { get; set; }
+        object EffectiveMaterial { get; set; }
+        object OverrideMaterial { get; set; }
     }
     public partial interface INominalBody
     {
@@ -63,9 +63,9 @@ namespace OblaLio
         dynamic Edges { get; set; }
         dynamic Faces { get; set; }
         dynamic Form { get; set; }
-        dynamic ModificationLock { get; set; }
-        dynamic Parent { get; set; }
-        dynamic Scale(dynamic a0);
+        object ModificationLock { get; set; }
+        object Parent { get; set; }
+        object Scale(OblaLio.Geometry.NonUniformScale a0);
         void Transform(dynamic a0);
     }
     public partial interface INominalEdge
@@ -73,38 +73,38 @@ namespace OblaLio
     }
     public static partial class IdentifyStandardHolesCommand
     {
-        public static dynamic CreateHoles(dynamic a0, dynamic a1, dynamic a2) => default;
+        public static dynamic CreateHoles(object a0, OblaLio.UserInterface.IInteractionWindow iWindow, OblaLio.Api.V232.IDesignContext designContext) => default;
     }
     public static partial class IncubatorOptions
     {
-        public static dynamic BlockingLog { get; set; }
-        public static dynamic MelmedexMeshingIntegrationDelayedLoad { get; set; }
+        public static bool BlockingLog { get; set; }
+        public static bool MelmedexMeshingIntegrationDelayedLoad { get; set; }
     }
     public partial class InspectOptions
     {
-        public dynamic CheckGeometry { get; set; }
-        public dynamic CheckSelfIntersections { get; set; }
-        public dynamic FindG1Discontinuities { get; set; }
-        public static dynamic MakeOptions(dynamic a0) => default;
-        public dynamic MaxNumberOfIssues { get; set; }
-        public dynamic SliverEdgeTolerance { get; set; }
-        public dynamic SliverFaceTolerance { get; set; }
+        public bool CheckGeometry { get; set; }
+        public bool CheckSelfIntersections { get; set; }
+        public bool FindG1Discontinuities { get; set; }
+        public static OblaLio.InspectOptions MakeOptions(OblaLio.Api.V232.ModelerCheckLevel a0) => default;
+        public int MaxNumberOfIssues { get; set; }
+        public double SliverEdgeTolerance { get; set; }
+        public double SliverFaceTolerance { get; set; }
     }
     public static partial class Interval
     {
-        public static dynamic Create(dynamic a0, dynamic a1) => default;
+        public static object Create(double iStartParam, double iEndParam) => default;
     }
     public partial class License
     {
     }
     public static partial class LocationPoint
     {
-        public static dynamic Center { get; set; }
-        public static dynamic RightSide { get; set; }
+        public static object Center { get; set; }
+        public static object RightSide { get; set; }
     }
     public partial struct MassProperties
     {
-        public dynamic VolumeOrAreaProperties { get; set; }
+        public object VolumeOrAreaProperties { get; set; }
     }
     public static partial class MelmedexSessionModelManager
     {
@@ -112,11 +112,11 @@ namespace OblaLio
     }
     public static partial class MeshEdgeDisplay
     {
-        public static dynamic None { get; set; }
+        public static object None { get; set; }
     }
     public static partial class MeshMethods
     {
-        public static void CreateMesh(dynamic a0, dynamic a1) { }
+        public static void CreateMesh(OblaLio.Api.V232.Window activeWindow, ICollection<OblaLio.Api.V232.IDocObject> a1) { }
         public static void EnableMeshing() { }
     }
     public static partial class ModificationLockType
@@ -126,19 +126,19 @@ namespace OblaLio
     }
     public static partial class NominalBody
     {
-        public static dynamic GetNominalBody(dynamic a0) => default;
+        public static OblaLio.INominalBody GetNominalBody(OblaLio.Modeler.ISolidBody a0) => default;
     }
     public static partial class NominalMassProperties
     {
-        public static dynamic TryCreate(dynamic a0, dynamic a1, dynamic a2) => default;
+        public static OblaLio.MassProperties? TryCreate(OblaLio.INominalBody a0, bool a1, object a2) => default;
     }
     public static partial class Occurrence
     {
-        public static dynamic GetMaster<T0>(dynamic a0) => default;
+        public static dynamic GetMaster<T0>(object a0) => default;
     }
     public static partial class PointPrimitive
     {
-        public static dynamic Create(dynamic a0, dynamic a1) => default;
+        public static OblaLio.Api.V232.Primitive Create(object a0, float a1) => default;
     }
     public partial class ProgressTracker
     {
@@ -150,36 +150,36 @@ namespace OblaLio
     }
     public static partial class ShowWhen
     {
-        public static dynamic None { get; set; }
+        public static object None { get; set; }
     }
     public static partial class StrideTranslator
     {
-        public static dynamic ConvertFromFullStride(dynamic a0) => default;
+        public static ICollection<OblaLio.Modeler.ISolidBody> ConvertFromFullStride(List<OblaLio.Modeler.ISolidBody> bodies) => default;
     }
     public static partial class SurfaceColor
     {
-        public static dynamic TryGetSurfaceColorMaterial(dynamic a0, out OblaLio.Api.V232.IColorMaterial a1) { a1 = default; return default; }
+        public static bool TryGetSurfaceColorMaterial(OblaLio.INominalBody a0, out OblaLio.Api.V232.IColorMaterial a1) { a1 = default; return default; }
     }
     public static partial class SwissClock
     {
-        public static dynamic SecondsTick { get; set; }
+        public static double SecondsTick { get; set; }
     }
     public static partial class TextPadding
     {
-        public static dynamic Empty { get; set; }
+        public static object Empty { get; set; }
     }
     public static partial class TextPrimitive
     {
-        public static dynamic Create(dynamic a0, dynamic a1, dynamic a2, dynamic a3, dynamic a4, dynamic a5) => default;
+        public static OblaLio.Api.V232.Primitive Create(string a0, object a1, object a2, int a3, int a4, object a5) => default;
     }
     public partial class UserSettings
     {
         public dynamic DefaultAlternateUnits { get; set; }
         public dynamic DefaultUnits { get; set; }
-        public dynamic DsmLocale { get; set; }
-        public dynamic MultiThreadedFaceting { get; set; }
-        public dynamic OptimizeForMesh { get; set; }
-        public dynamic UseBackgroundLoading { get; set; }
+        public string DsmLocale { get; set; }
+        public bool MultiThreadedFaceting { get; set; }
+        public object OptimizeForMesh { get; set; }
+        public bool UseBackgroundLoading { get; set; }
     }
     public static partial class Variables
     {
@@ -191,7 +191,7 @@ namespace OblaLio.Annotations
 {
     public partial class AnnotationHelper
     {
-        public static dynamic GetPlaneBox(dynamic a0) => default;
+        public static object GetPlaneBox(dynamic a0) => default;
     }
     public partial interface IBarcodeLabel
     {
@@ -199,13 +199,13 @@ namespace OblaLio.Annotations
     }
     public partial interface IDatamatrixBarcodeProperties
     {
-        dynamic Copy(dynamic a0, dynamic a1);
-        dynamic Rectangular { get; set; }
+        object Copy(int a0, bool rectangular);
+        bool Rectangular { get; set; }
         dynamic Size { get; set; }
     }
     public partial interface IQRCodeBarcodeProperties
     {
-        dynamic Copy(dynamic a0, dynamic a1);
+        object Copy(OblaLio.Annotations.QRCodeErrorCorrectionLevel? a0, OblaLio.Annotations.BarcodeCodePage? a1);
         dynamic Encoding { get; set; }
         dynamic ErrorCorrectionLevel { get; set; }
     }
@@ -215,118 +215,118 @@ namespace OblaLio.Api.V232
 {
     public static partial class AppearanceHelper
     {
-        public static dynamic GetFillStyle(dynamic a0, dynamic a1) => default;
-        public static void SetFillStyle(dynamic a0, dynamic a1, dynamic a2) { }
+        public static OblaLio.Api.V232.FillStyle GetFillStyle(OblaLio.INominalBody subject, object a1) => default;
+        public static void SetFillStyle(OblaLio.INominalBody subject, OblaLio.Api.V232.FillStyle? drawState, object a2) { }
     }
     public static partial class Application
     {
-        public static void ReportStatus(dynamic a0, dynamic a1, dynamic a2) { }
+        public static void ReportStatus(string a0, OblaLio.Api.V232.StatusMessageType a1, object a2) { }
     }
     public static partial class Argument
     {
-        public static void DirectionIsNotZero(dynamic a0, dynamic a1) { }
+        public static void DirectionIsNotZero(string a0, OblaLio.Api.V232.Geometry.Direction dir) { }
     }
     public partial class Aspect<T>
     {
-        public Aspect(dynamic a0) { }
-        public dynamic RawSubject { get; set; }
-        public dynamic Subject { get; set; }
+        public Aspect(OblaLio.Annotations.IBarcodeLabel subject) { }
+        public OblaLio.Annotations.IBarcodeLabel RawSubject { get; set; }
+        public OblaLio.Annotations.IBarcodeLabel Subject { get; set; }
     }
     public partial class Barcode
     {
         public dynamic Bars { get; set; }
         public dynamic Parent { get; set; }
-        public dynamic ShowText { get; set; }
+        public bool ShowText { get; set; }
         public dynamic TextOutline { get; set; }
     }
     public static partial class BeamGeneral
     {
-        public static dynamic Unwrap(dynamic a0, dynamic a1) => default;
+        public static object Unwrap(string a0, OblaLio.Api.V232.IBeam beam) => default;
     }
     public static partial class BlkTestingHelper
     {
-        public static dynamic RunTest(dynamic a0, dynamic a1, dynamic a2, dynamic a3, dynamic a4) => default;
+        public static bool RunTest(OblaLio.Api.V232.IPart a0, string name, bool a2, bool a3, bool a4) => default;
     }
     public static partial class BlockVolumeGeneral
     {
-        public static dynamic Wrap(dynamic a0) => default;
+        public static object Wrap(object a0) => default;
     }
     public partial class Blocking
     {
     }
     public static partial class BodyMethodsHelper
     {
-        public static dynamic ProjectPlanarLines(dynamic a0, dynamic a1, dynamic a2, dynamic a3, dynamic a4) => default;
+        public static ICollection<OblaLio.Geometry.ITrimmedCurve> ProjectPlanarLines(ICollection<OblaLio.Modeler.IFace> iTargetFaces, ICollection<OblaLio.Geometry.ITrimmedCurve> iTrimmedCurves, OblaLio.Geometry.Direction iDir, double distance, OblaLio.Api.V232.Geometry.Plane plane) => default;
     }
     public partial class BodyTessellation
     {
-        public BodyTessellation(dynamic a0, dynamic a1) { }
+        public BodyTessellation(OblaLio.Api.V232.Modeler.Body iBody, Dictionary<OblaLio.Api.V232.Modeler.Face, OblaLio.Api.V232.Modeler.FaceTessellation> theseFaceTessellations) { }
     }
     public partial class BodyTracker
     {
-        public BodyTracker(dynamic a0) { }
-        public BodyTracker(dynamic a0, dynamic a1) { }
+        public BodyTracker(OblaLio.INominalBody a0) { }
+        public BodyTracker(OblaLio.INominalBody a0, ICollection<OblaLio.INominalBody> a1) { }
     }
     public partial class BooleanFailureInfo
     {
-        public dynamic ErrorType { get; set; }
+        public OblaLio.Modeler.BooleanFailure ErrorType { get; set; }
         public dynamic TargetEntities { get; set; }
     }
     public static partial class ColorHelper
     {
-        public static dynamic GetColor(dynamic a0, dynamic a1) => default;
-        public static void SetColor(dynamic a0, dynamic a1, dynamic a2) { }
+        public static System.Drawing.Color? GetColor(OblaLio.INominalBody subject, OblaLio.Api.V232.IAppearanceContext context) => default;
+        public static void SetColor(OblaLio.INominalBody subject, OblaLio.Api.V232.IAppearanceContext context, System.Drawing.Color? color) { }
     }
     public partial class ComponentDef
     {
-        public dynamic IsApiSticky { get; set; }
+        public bool IsApiSticky { get; set; }
     }
     public static partial class ComponentGeneral
     {
-        public static dynamic Unwrap(dynamic a0, dynamic a1) => default;
+        public static object Unwrap(string a0, OblaLio.Api.V232.IComponent comp) => default;
     }
     public partial class Curve
     {
-        public dynamic GetLength(dynamic a0) => default;
+        public double GetLength(object a0) => default;
     }
     public static partial class CurveHelper
     {
-        public static dynamic WrapIntersections(dynamic a0) => default;
+        public static ICollection<OblaLio.Api.V232.IntPoint<OblaLio.Api.V232.Geometry.CurveEvaluation, OblaLio.Api.V232.Geometry.CurveEvaluation>> WrapIntersections(object a0) => default;
     }
     public static partial class DesignBodyGeneral
     {
-        public static dynamic Unwrap(dynamic a0, dynamic a1) => default;
-        public static dynamic Wrap(dynamic a0) => default;
+        public static dynamic Unwrap(string a0, OblaLio.Api.V232.IDesignBody a1) => default;
+        public static object Wrap(object a0) => default;
     }
     public partial class DesignBodyStatic
     {
-        public dynamic Create(dynamic a0, dynamic a1, dynamic a2, dynamic a3) => default;
-        public dynamic GetDesignBody(dynamic a0) => default;
+        public OblaLio.Api.V232.DesignBody Create(OblaLio.Api.V232.Part parent, string name, OblaLio.Api.V232.Modeler.Body modelerBody, bool a3) => default;
+        public OblaLio.Api.V232.DesignBody GetDesignBody(OblaLio.Api.V232.Modeler.Body modelerBody) => default;
     }
     public partial class DesignEdge
     {
     }
     public static partial class DesignEdgeGeneral
     {
-        public static dynamic Wrap(dynamic a0) => default;
+        public static ICollection<OblaLio.Api.V232.IDesignEdge> Wrap(object a0) => default;
     }
     public partial class DesignFace
     {
-        public static dynamic Unwrap(string a0, DesignFace a1) => WrapperHelper.Unwrap((object)a1, a0);
+        public static object Unwrap(string a0, DesignFace a1) => WrapperHelper.Unwrap((object)a1, a0);
         public static dynamic Unwrap(string a0, IEnumerable<DesignFace> a1) => System.Linq.Enumerable.ToList(System.Linq.Enumerable.Select(a1, w => (object)WrapperHelper.Unwrap((object)w, a0)));
         public static DesignFace Wrap(object a0) => WrapperRegistry.Wrap(a0) as DesignFace;
     }
     public static partial class DesignFaceGeneral
     {
-        public static dynamic Wrap(dynamic a0) => default;
+        public static ICollection<OblaLio.Api.V232.IDesignFace> Wrap(object a0) => default;
     }
     public static partial class DesignMeshGeneral
     {
-        public static dynamic Unwrap(dynamic a0, dynamic a1) => default;
+        public static OblaLio.IMesh Unwrap(string a0, OblaLio.Api.V232.IDesignMesh a1) => default;
     }
     public static partial class DocObjectHelper
     {
-        public static dynamic Filter(dynamic a0, dynamic a1) => default;
+        public static OblaLio.Api.V232.IDocObject[] Filter(object a0, System.Type childType) => default;
     }
     public partial class Document
     {
@@ -334,7 +334,7 @@ namespace OblaLio.Api.V232
     }
     public partial class DocumentMaterial
     {
-        public static dynamic Unwrap(string a0, DocumentMaterial a1) => WrapperHelper.Unwrap((object)a1, a0);
+        public static object Unwrap(string a0, DocumentMaterial a1) => WrapperHelper.Unwrap((object)a1, a0);
         public static DocumentMaterial Wrap(object a0) => WrapperRegistry.Wrap(a0) as DocumentMaterial;
     }
     public partial class DrawingSheet
@@ -343,71 +343,71 @@ namespace OblaLio.Api.V232
     }
     public partial class EdgeConvexity
     {
-        public static dynamic Any { get; set; }
+        public static OblaLio.Api.V232.EdgeConvexity Any { get; set; }
     }
     public partial class EnclosureAspect
     {
-        public static dynamic GetAspect(dynamic a0) => default;
+        public static OblaLio.Api.V232.EnclosureAspect GetAspect(OblaLio.INominalBody subject) => default;
     }
     public partial class ExtensionAttribute
     {
     }
     public partial class FeatureTrackMessageEventArgs
     {
-        public FeatureTrackMessageEventArgs(dynamic a0, dynamic a1) { }
+        public FeatureTrackMessageEventArgs(string message, object a1) { }
     }
     public static partial class FeatureTrackMessageHelper
     {
-        public static dynamic ToExternal(dynamic a0) => default;
+        public static object ToExternal(OblaLio.Commands.Scripting.Helpers.APIHelper.MessageType type) => default;
     }
     public static partial class FillHelper
     {
-        public static void ZipEdges(dynamic a0, dynamic a1, dynamic a2, dynamic a3, dynamic a4) { }
+        public static void ZipEdges(OblaLio.Modeler.ISolidBody iBody, ICollection<OblaLio.Modeler.IEdge> a1, object a2, double distance, OblaLio.Api.V232.BodyTracker tracker) { }
     }
     public static partial class FindHelper
     {
-        public static dynamic FindGaps(dynamic a0, dynamic a1, dynamic a2, dynamic a3) => default;
-        public static dynamic FindMissingFaces(dynamic a0, dynamic a1, dynamic a2, dynamic a3) => default;
+        public static IEnumerable<ICollection<OblaLio.Modeler.IEdge>> FindGaps(OblaLio.Modeler.ISolidBody iBody, object a1, double distance, object a3) => default;
+        public static IEnumerable<ICollection<OblaLio.Modeler.IEdge>> FindMissingFaces(OblaLio.Modeler.ISolidBody iBody, object a1, double distance, object a3) => default;
     }
     public static partial class FitMethodsHelper
     {
     }
     public partial class FlowMethodsStatic
     {
-        public dynamic CreateLoft(dynamic a0, dynamic a1, dynamic a2) => default;
-        public dynamic CreatePlanarBodyForFlow(dynamic a0, dynamic a1, dynamic a2) => default;
-        public dynamic ExtendModelerSurface(dynamic a0, dynamic a1, dynamic a2) => default;
-        public dynamic ExtrudeCurves(dynamic a0, dynamic a1, dynamic a2) => default;
-        public dynamic ExtrudeProfileForFlow(dynamic a0, dynamic a1) => default;
-        public dynamic ExtrudeSurfaceForFlow(dynamic a0, dynamic a1, dynamic a2) => default;
-        public dynamic GetPlaneFromCurves(dynamic a0) => default;
-        public dynamic GetRepairableSketchPoints(dynamic a0, dynamic a1, dynamic a2) => default;
-        public dynamic GetSilhouetteEdges(dynamic a0, dynamic a1) => default;
-        public dynamic GetTessellationBoundingBox(dynamic a0, dynamic a1, dynamic a2) => default;
-        public dynamic GetUParamCurve(dynamic a0, dynamic a1) => default;
-        public dynamic GetVParamCurve(dynamic a0, dynamic a1) => default;
-        public dynamic MarchToExtremity(dynamic a0, dynamic a1, dynamic a2, dynamic a3, out OblaLio.Api.V232.Geometry.Point a4) { a4 = default; return default; }
-        public dynamic RepairSketchCurves(dynamic a0, dynamic a1, dynamic a2) => default;
-        public dynamic ReplaceEdge(dynamic a0, dynamic a1, dynamic a2) => default;
+        public OblaLio.Api.V232.Geometry.Surface CreateLoft(IList<ICollection<OblaLio.Api.V232.Geometry.ITrimmedCurve>> profileCurves, bool periodic, bool ruled) => default;
+        public OblaLio.Api.V232.Modeler.Body CreatePlanarBodyForFlow(OblaLio.Api.V232.Modeler.Body originalBody, OblaLio.Api.V232.Geometry.Plane plane, ICollection<OblaLio.Api.V232.Geometry.ITrimmedCurve> profile) => default;
+        public OblaLio.Api.V232.Geometry.Surface ExtendModelerSurface(OblaLio.Api.V232.Geometry.Surface surface, OblaLio.Api.V232.Geometry.BoxUV bounds, bool extendLinearly) => default;
+        public ICollection<OblaLio.Api.V232.Modeler.Body> ExtrudeCurves(ICollection<OblaLio.Api.V232.Geometry.ITrimmedCurve> curves, OblaLio.Api.V232.Geometry.Direction dir, double distance) => default;
+        public OblaLio.Api.V232.Modeler.Body ExtrudeProfileForFlow(OblaLio.Api.V232.Profile profile, double distance) => default;
+        public OblaLio.Api.V232.Modeler.Body ExtrudeSurfaceForFlow(OblaLio.Api.V232.Modeler.Body surface, OblaLio.Api.V232.Geometry.Plane plane, double distance) => default;
+        public OblaLio.Api.V232.Geometry.Plane GetPlaneFromCurves(ICollection<OblaLio.Api.V232.Geometry.ITrimmedCurve> trimmedCurves) => default;
+        public ICollection<OblaLio.Api.V232.Geometry.Point> GetRepairableSketchPoints(ICollection<OblaLio.Api.V232.DesignCurve> desCurves, double tolerance, OblaLio.Api.V232.Geometry.Plane plane) => default;
+        public ICollection<OblaLio.Api.V232.Geometry.ITrimmedCurve> GetSilhouetteEdges(OblaLio.Api.V232.DesignFace desFace, OblaLio.Api.V232.Geometry.Plane plane) => default;
+        public OblaLio.Api.V232.Geometry.Box GetTessellationBoundingBox(OblaLio.Api.V232.DesignBody desBody, OblaLio.Api.V232.Geometry.Matrix trans, bool tight) => default;
+        public OblaLio.Api.V232.Geometry.ITrimmedCurve GetUParamCurve(OblaLio.Api.V232.Geometry.Surface surface, double v) => default;
+        public OblaLio.Api.V232.Geometry.ITrimmedCurve GetVParamCurve(OblaLio.Api.V232.Geometry.Surface surface, double u) => default;
+        public bool MarchToExtremity(OblaLio.Api.V232.Modeler.Face face, OblaLio.Api.V232.Geometry.Point origin, OblaLio.Api.V232.Geometry.Direction toExtreme, OblaLio.Api.V232.Geometry.Direction tangent, out OblaLio.Api.V232.Geometry.Point a4) { a4 = default; return default; }
+        public bool RepairSketchCurves(ICollection<OblaLio.Api.V232.DesignCurve> desCurves, double tolerance, OblaLio.Api.V232.Geometry.Plane plane) => default;
+        public bool ReplaceEdge(OblaLio.Api.V232.DesignFace face, OblaLio.Api.V232.DesignEdge edge, OblaLio.Api.V232.DesignEdge target) => default;
     }
     public partial class Graphic
     {
-        public static dynamic Create(dynamic a0, dynamic a1, dynamic a2, dynamic a3, dynamic a4, dynamic a5, dynamic a6, dynamic a7, dynamic a8, dynamic a9, dynamic a10, dynamic a11, dynamic a12, dynamic a13) => default;
+        public static OblaLio.Api.V232.Graphic Create(object primitives, object a1, OblaLio.Api.V232.Geometry.Matrix a2, object a3, object a4, object a5, object a6, object a7, System.Drawing.Color? a8, object a9, System.Drawing.Color a10, object a11, bool a12, object a13) => default;
     }
     public static partial class GraphicsMaterialHelper
     {
-        public static dynamic ToExternal(dynamic a0) => default;
+        public static OblaLio.Api.V232.SurfaceMaterial ToExternal(OblaLio.Api.V232.IColorMaterial result) => default;
     }
     public partial class HatchBoundary
     {
-        public static dynamic Create(dynamic a0, dynamic a1) => default;
-        public static dynamic Create(dynamic a0, dynamic a1, dynamic a2) => default;
-        public dynamic HatchParallel(dynamic a0, dynamic a1, dynamic a2) => default;
+        public static OblaLio.Api.V232.HatchBoundary Create(dynamic a0, OblaLio.Api.V232.PolylineOptions a1) => default;
+        public static OblaLio.Api.V232.HatchBoundary Create(OblaLio.Api.V232.IHasText a0, int a1, int a2) => default;
+        public IEnumerable<IList<OblaLio.Api.V232.HatchLine>> HatchParallel(OblaLio.Api.V232.Geometry.PointUV hatchOrigin, double hatchAngle, double hatchSpacing) => default;
         public dynamic Loops { get; set; }
     }
     public partial class HatchLine
     {
-        public dynamic End { get; set; }
+        public object End { get; set; }
         public dynamic Start { get; set; }
     }
     public partial class Hole
@@ -416,17 +416,17 @@ namespace OblaLio.Api.V232
     }
     public partial interface IBarcode
     {
-        dynamic GetLocation(dynamic a0);
+        object GetLocation(object a0);
         dynamic Plane { get; set; }
     }
     public partial interface IBodyDisplay
     {
         void EnsureBodyFaceting();
-        dynamic TryGetEdgeRendering(dynamic a0, out OblaLio.Geometry.Point3D[] a1);
+        bool TryGetEdgeRendering(OblaLio.Modeler.IEdge iEdge, out OblaLio.Geometry.Point3D[] a1);
     }
     public partial interface IBodyForm
     {
-        dynamic Body { get; set; }
+        object Body { get; set; }
     }
     public partial interface IBodyRendering
     {
@@ -438,12 +438,12 @@ namespace OblaLio.Api.V232
     }
     public partial interface IDatumPlane
     {
-        dynamic AnnotationPlane { get; set; }
+        OblaLio.Api.V232.Geometry.Plane AnnotationPlane { get; set; }
         dynamic Curves { get; set; }
     }
     public partial interface IDatumPoint
     {
-        dynamic Position { get; set; }
+        OblaLio.Api.V232.Geometry.Point Position { get; set; }
     }
     public partial interface IDesignCurve
     {
@@ -451,7 +451,7 @@ namespace OblaLio.Api.V232
     public partial interface IDesignFace
     {
         dynamic Master { get; set; }
-        dynamic ModelerFace { get; set; }
+        object ModelerFace { get; set; }
         dynamic Shape { get; set; }
     }
     public partial interface IDesignMesh
@@ -459,16 +459,16 @@ namespace OblaLio.Api.V232
     }
     public partial interface IHasCollisionData
     {
-        dynamic TransformedData { get; set; }
+        object TransformedData { get; set; }
     }
     public partial interface IHasMaterial
     {
-        dynamic EffectiveMaterial { get; set; }
-        dynamic OverrideMaterial { get; set; }
+        object EffectiveMaterial { get; set; }
+        object OverrideMaterial { get; set; }
     }
     public partial interface IModelerHelixCurve
     {
-        dynamic GetInterval();
+        object GetInterval();
     }
     public partial interface INamedFilletSelection
     {
@@ -481,7 +481,7 @@ namespace OblaLio.Api.V232
     }
     public partial interface INote
     {
-        dynamic GetLocation(dynamic a0);
+        object GetLocation(object a0);
         dynamic Plane { get; set; }
     }
     public partial interface IStoredSelectionTable
@@ -492,13 +492,13 @@ namespace OblaLio.Api.V232
     }
     public partial class IdentifyHoleOptions
     {
-        public dynamic Blind { get; set; }
-        public dynamic Counterbore { get; set; }
-        public dynamic Countersink { get; set; }
-        public dynamic MatchStandardSize { get; set; }
-        public dynamic Series { get; set; }
-        public dynamic Through { get; set; }
-        public dynamic Tolerance { get; set; }
+        public object Blind { get; set; }
+        public object Counterbore { get; set; }
+        public object Countersink { get; set; }
+        public object MatchStandardSize { get; set; }
+        public object Series { get; set; }
+        public object Through { get; set; }
+        public object Tolerance { get; set; }
     }
     public partial class InspectResult
     {
@@ -506,15 +506,15 @@ namespace OblaLio.Api.V232
     }
     public partial class IntPoint<T1, T2>
     {
-        public IntPoint(dynamic a0, dynamic a1, dynamic a2) { }
+        public IntPoint(OblaLio.Api.V232.SurfaceEvaluation a0, object a1, OblaLio.Api.V232.Geometry.Point a2) { }
     }
     public partial class InteractionContext
     {
     }
     public static partial class LayerHelper
     {
-        public static dynamic GetLayer(dynamic a0) => default;
-        public static void SetLayer(dynamic a0, dynamic a1) { }
+        public static OblaLio.Api.V232.Layer GetLayer(OblaLio.INominalBody a0) => default;
+        public static void SetLayer(OblaLio.INominalBody a0, OblaLio.Api.V232.Layer value) { }
     }
     public static partial class LayoutGridStatic
     {
@@ -522,66 +522,66 @@ namespace OblaLio.Api.V232
     }
     public partial class MassProperties
     {
-        public dynamic HasValue { get; set; }
-        public dynamic Value { get; set; }
-        public dynamic VolumeOrAreaProperties { get; set; }
+        public object HasValue { get; set; }
+        public object Value { get; set; }
+        public object VolumeOrAreaProperties { get; set; }
         public static MassProperties Wrap(object a0) => WrapperRegistry.Wrap(a0) as MassProperties;
     }
     public static partial class MaterialHelper
     {
-        public static void CheckContext(dynamic a0, dynamic a1, dynamic a2) { }
+        public static void CheckContext(OblaLio.INominalBody subject, object a1, string a2) { }
     }
     public partial class MelmedexMeshProxy
     {
-        public MelmedexMeshProxy(dynamic a0, dynamic a1, dynamic a2, dynamic a3) { }
+        public MelmedexMeshProxy(OblaLio.Geometry.Point3D[] vx, int[] a1, int[] a2, object a3) { }
     }
     public partial class MidSurfaceAspect
     {
-        public static dynamic GetAspect(dynamic a0) => default;
+        public static OblaLio.Api.V232.MidSurfaceAspect GetAspect(OblaLio.INominalBody subject) => default;
     }
     public partial class MixedModeler
     {
-        public dynamic LightweightModeler { get; set; }
-        public dynamic PrimaryModeler { get; set; }
+        public object LightweightModeler { get; set; }
+        public object PrimaryModeler { get; set; }
     }
     public partial class ModelerFileSaveOptions
     {
-        public ModelerFileSaveOptions(dynamic a0) { }
-        public ModelerFileSaveOptions(dynamic a0, dynamic a1, dynamic a2, dynamic a3) { }
+        public ModelerFileSaveOptions(object a0) { }
+        public ModelerFileSaveOptions(object a0, int majorVersion, int minorVersion, int pointVersion) { }
     }
     public partial class ModelerStatus
     {
-        public ModelerStatus(dynamic a0) { }
+        public ModelerStatus(bool a0) { }
     }
     public partial class Moniker<T>
     {
-        public static dynamic GetMoniker(dynamic a0) => default;
-        public static dynamic Unwrap(dynamic a0, dynamic a1) => default;
+        public static dynamic GetMoniker(object a0) => default;
+        public static OblaLio.IMoniker Unwrap(string a0, OblaLio.Api.V232.Moniker<T> a1) => default;
     }
     public static partial class NameHelper
     {
-        public static dynamic GetName(dynamic a0) => default;
-        public static void SetName(dynamic a0, dynamic a1) { }
+        public static string GetName(OblaLio.INominalBody a0) => default;
+        public static void SetName(OblaLio.INominalBody a0, string value) { }
     }
     public static partial class NominalBodyHelper
     {
-        public static dynamic GetNominalBody(dynamic a0) => default;
+        public static OblaLio.INominalBody GetNominalBody(OblaLio.Modeler.ISolidBody a0) => default;
     }
     public static partial class NominalHelper
     {
-        public static dynamic IsLocked(dynamic a0) => default;
+        public static bool IsLocked(OblaLio.INominalBody b) => default;
     }
     public static partial class NominalPathHelper
     {
-        public static dynamic ToIdPath(dynamic a0) => default;
+        public static string ToIdPath(OblaLio.IDocObject a0) => default;
     }
     public static partial class NoteGeneral
     {
-        public static dynamic Unwrap(dynamic a0, dynamic a1) => default;
+        public static object Unwrap(string a0, OblaLio.Api.V232.INote note) => default;
     }
     public partial class OffsetBodyFacesOptions
     {
-        public dynamic Tolerance { get; set; }
+        public double Tolerance { get; set; }
     }
     public partial class OffsetErrorInfo
     {
@@ -589,100 +589,100 @@ namespace OblaLio.Api.V232
     }
     public partial class Part
     {
-        public dynamic Unwrap(dynamic a0) => default;
+        public dynamic Unwrap(object a0) => default;
     }
     public static partial class PartGeneral
     {
-        public static dynamic Unwrap(dynamic a0, dynamic a1) => default;
-        public static dynamic Wrap(dynamic a0) => default;
+        public static object Unwrap(string a0, OblaLio.Api.V232.IPart part) => default;
+        public static object Wrap(object a0) => default;
     }
     public partial class PolylineOptions
     {
-        public static dynamic Default { get; set; }
+        public static OblaLio.Api.V232.PolylineOptions Default { get; set; }
     }
     public partial class Profile
     {
-        public Profile(dynamic a0, dynamic a1) { }
+        public Profile(object a0, object a1) { }
     }
     public partial class ProjectionOptions
     {
-        public static dynamic Default { get; set; }
+        public static OblaLio.Api.V232.ProjectionOptions Default { get; set; }
     }
     public partial class RawFormTemplate
     {
-        public dynamic Body { get; set; }
+        public object Body { get; set; }
         public void SetFaceAndEdgeIdAttributes() { }
     }
     public partial class RectangleProfile
     {
-        public dynamic Boundary { get; set; }
+        public object Boundary { get; set; }
     }
     public partial class RegularGusset
     {
-        public RegularGusset(dynamic a0, dynamic a1) { }
+        public RegularGusset(double width, double depth) { }
     }
     public partial class RenderQuality
     {
-        public RenderQuality(dynamic a0) { }
-        public RenderQuality(dynamic a0, dynamic a1) { }
+        public RenderQuality(OblaLio.UserSettings a0) { }
+        public RenderQuality(int quality, OblaLio.UserInterface.CustomTessQuality customTessQuality) { }
         public dynamic CustomMaxEdgeLength { get; set; }
         public dynamic CustomNormalTolerance { get; set; }
         public dynamic CustomSurfaceTolerance { get; set; }
-        public dynamic IsCustom { get; set; }
-        public dynamic Quality { get; set; }
+        public bool IsCustom { get; set; }
+        public object Quality { get; set; }
     }
     public partial class ScriptGeneratedEventArgs
     {
-        public ScriptGeneratedEventArgs(dynamic a0) { }
+        public ScriptGeneratedEventArgs(string script) { }
     }
     public partial class SegmentSorter
     {
-        public dynamic Sort(dynamic a0) => default;
+        public dynamic Sort(OblaLio.Geometry.Point3D[] coordinates) => default;
     }
     public partial class SelectFragmentResult
     {
-        public SelectFragmentResult(dynamic a0, dynamic a1, dynamic a2, dynamic a3) { }
+        public SelectFragmentResult(OblaLio.Geometry.ITrimmedCurve fragment, IList<OblaLio.Geometry.ITrimmedCurve> otherList, OblaLio.Geometry.ITrimmedCurve startPair, OblaLio.Geometry.ITrimmedCurve endPair) { }
     }
     public partial class SelectedGroupChangedEventArgs
     {
-        public SelectedGroupChangedEventArgs(dynamic a0) { }
+        public SelectedGroupChangedEventArgs(List<OblaLio.Api.V232.Group> items) { }
     }
     public partial class StatusQueue
     {
-        public void ReportStatus(dynamic a0, dynamic a1) { }
+        public void ReportStatus(string text, OblaLio.StatusMessageType a1) { }
     }
     public partial class SurfaceEvaluation
     {
-        public SurfaceEvaluation(dynamic a0, dynamic a1) { }
+        public SurfaceEvaluation(OblaLio.Api.V232.Geometry.Surface surface, object a1) { }
         public dynamic Param { get; set; }
         public dynamic Point { get; set; }
     }
     public static partial class SurfaceHelper
     {
-        public static dynamic WrapIntersections(dynamic a0, dynamic a1) => default;
+        public static object WrapIntersections(object a0, dynamic a1) => default;
     }
     public partial class TessellationOptions2
     {
-        public dynamic BodyOptions() => default;
+        public OblaLio.Api.V232.Modeler.TessellationOptions BodyOptions() => default;
         public dynamic FaceOptions { get; set; }
-        public dynamic IgnoreBody { get; set; }
+        public object IgnoreBody { get; set; }
         public dynamic TargetBody { get; set; }
     }
     public partial class Tool
     {
-        public static dynamic OnMouseDown(dynamic a0, dynamic a1, dynamic a2) => default;
-        public static dynamic OnMouseMove(dynamic a0, dynamic a1, dynamic a2) => default;
-        public static dynamic OnMouseUp(dynamic a0, dynamic a1, dynamic a2) => default;
+        public static bool OnMouseDown(object a0, OblaLio.Api.V232.Geometry.Line a1, object a2) => default;
+        public static bool OnMouseMove(object a0, OblaLio.Api.V232.Geometry.Line a1, object a2) => default;
+        public static bool OnMouseUp(object a0, OblaLio.Api.V232.Geometry.Line a1, object a2) => default;
     }
     public partial class ToolSupport
     {
-        public ToolSupport(dynamic a0, dynamic a1) { }
-        protected dynamic MethodIsOverridden(dynamic a0) => default;
-        protected dynamic ToContext(dynamic a0) => default;
+        public ToolSupport(OblaLio.Api.V232.Tool tool, OblaLio.Api.V232.InnerTool innerTool) { }
+        protected bool MethodIsOverridden(string a0) => default;
+        protected object ToContext(object a0) => default;
     }
     public partial class TotalUpdateState
     {
-        public TotalUpdateState(dynamic a0) { }
+        public TotalUpdateState(object a0) { }
     }
     public partial class Transaction
     {
@@ -690,46 +690,46 @@ namespace OblaLio.Api.V232
     }
     public static partial class TypeHelper
     {
-        public static dynamic IsType<T0>(dynamic a0) => default;
+        public static bool IsType<T0>(System.Type childType) => default;
     }
     public partial class UISecureAttribute
     {
     }
     public partial class Units
     {
-        public static dynamic Unwrap(dynamic a0, dynamic a1) => default;
+        public static OblaLio.Api.V232.IObjectUnits Unwrap(string a0, OblaLio.Api.V232.Units sourceUnits) => default;
     }
     public partial class UnsupportedDesignBodyMethodsStatic
     {
-        public dynamic FindBoltHoles(dynamic a0, dynamic a1, dynamic a2) => default;
-        public dynamic FindLogos(dynamic a0, dynamic a1, dynamic a2, dynamic a3, dynamic a4) => default;
-        public dynamic GetChangeState(dynamic a0) => default;
-        public dynamic GetTessellation(dynamic a0) => default;
-        public dynamic GetUVCurves(dynamic a0, dynamic a1, dynamic a2) => default;
-        public dynamic IsVisible(dynamic a0, dynamic a1) => default;
-        public void MoveToNewPart(dynamic a0, dynamic a1) { }
-        public dynamic OffsetEdges(dynamic a0, dynamic a1) => default;
-        public dynamic OffsetEdges(dynamic a0, dynamic a1, dynamic a2) => default;
-        public void SetTessellationQuality(dynamic a0, dynamic a1) { }
-        public dynamic SweepWithGuide(dynamic a0, dynamic a1, dynamic a2, dynamic a3) => default;
-        public dynamic TryGetTransformChange(dynamic a0, dynamic a1, out OblaLio.Api.V232.Geometry.Matrix a2) { a2 = default; return default; }
-        public dynamic TryMergeEdge(dynamic a0, dynamic a1) => default;
-        public dynamic UnstitchNonmanifoldEdge(dynamic a0) => default;
-        public dynamic UnstitchNonmanifoldEdge(dynamic a0, dynamic a1) => default;
+        public List<List<OblaLio.Api.V232.DesignFace>> FindBoltHoles(OblaLio.Api.V232.DesignBody body, double maxRadiusCutoff, double fitError) => default;
+        public List<List<OblaLio.Api.V232.DesignFace>> FindLogos(object a0, double minHeight, double maxHeight, double maxFilletRadioAsSharp, double fitError) => default;
+        public OblaLio.Api.V232.Unsupported.Internal.ChangeStateToken GetChangeState(OblaLio.Api.V232.DesignBody desBody) => default;
+        public OblaLio.Api.V232.Modeler.FaceTessellation GetTessellation(OblaLio.Api.V232.DesignFace desFace) => default;
+        public ICollection<OblaLio.Api.V232.Geometry.ITrimmedCurve> GetUVCurves(OblaLio.Api.V232.DesignFace desFace, bool u, double param) => default;
+        public bool IsVisible(OblaLio.Api.V232.DesignBody body, OblaLio.Api.V232.Window inWindow) => default;
+        public void MoveToNewPart(OblaLio.Api.V232.IPart part, object a1) { }
+        public bool OffsetEdges(object a0, double distance) => default;
+        public bool OffsetEdges(object a0, double distance, bool naturalExtension) => default;
+        public void SetTessellationQuality(OblaLio.Api.V232.DesignBody body, object a1) { }
+        public dynamic SweepWithGuide(object profile, object path, object guide, bool a3) => default;
+        public bool TryGetTransformChange(OblaLio.Api.V232.DesignBody desBody, OblaLio.Api.V232.Unsupported.Internal.ChangeStateToken sinceState, out OblaLio.Api.V232.Geometry.Matrix a2) { a2 = default; return default; }
+        public bool TryMergeEdge(OblaLio.Api.V232.Modeler.Edge edge, OblaLio.Api.V232.Modeler.Tracker tracker) => default;
+        public bool UnstitchNonmanifoldEdge(OblaLio.Api.V232.DesignEdge desEdge) => default;
+        public OblaLio.Api.V232.Modeler.Edge UnstitchNonmanifoldEdge(OblaLio.Api.V232.Modeler.Edge edge, OblaLio.Api.V232.Modeler.Tracker tracker) => default;
     }
     public static partial class VisibilityHelper
     {
-        public static dynamic GetVisible(dynamic a0, dynamic a1) => default;
-        public static dynamic IsVisible(dynamic a0, dynamic a1) => default;
-        public static dynamic SetVisible(dynamic a0, dynamic a1, dynamic a2) => default;
+        public static bool? GetVisible(object a0, OblaLio.Api.V232.IAppearanceContext context) => default;
+        public static bool IsVisible(object a0, OblaLio.Api.V232.IAppearanceContext context) => default;
+        public static void SetVisible(object a0, OblaLio.Api.V232.IAppearanceContext context, bool? visible) { }
     }
     public partial class VolumeExtractionAspect
     {
-        public static dynamic GetAspect(dynamic a0) => default;
+        public static OblaLio.Api.V232.VolumeExtractionAspect GetAspect(OblaLio.INominalBody subject) => default;
     }
     public partial class Window
     {
-        public dynamic Rendering { get; set; }
+        public OblaLio.Api.V232.Graphic Rendering { get; set; }
     }
     public partial class WrapperAttribute
     {
@@ -749,98 +749,98 @@ namespace OblaLio.Api.V232.Geometry
 {
     public partial class Box
     {
-        public dynamic Center { get; set; }
+        public OblaLio.Api.V232.Geometry.Point Center { get; set; }
         public static dynamic Empty { get; set; }
-        public dynamic IsEmpty { get; set; }
+        public bool IsEmpty { get; set; }
         public static Box Wrap(object a0) => WrapperRegistry.Wrap(a0) as Box;
     }
     public partial class BoxUV
     {
-        public static dynamic Empty { get; set; }
-        public dynamic HasValue { get; set; }
-        public static dynamic Unwrap(string a0, BoxUV a1) => WrapperHelper.Unwrap((object)a1, a0);
-        public dynamic Value { get; set; }
-        public static dynamic Wrap() => default;
+        public static object Empty { get; set; }
+        public bool HasValue { get; set; }
+        public static object Unwrap(string a0, BoxUV a1) => WrapperHelper.Unwrap((object)a1, a0);
+        public OblaLio.Api.V232.Geometry.BoxUV Value { get; set; }
+        public static object Wrap() => default;
         public static BoxUV Wrap(object a0) => WrapperRegistry.Wrap(a0) as BoxUV;
     }
     public partial class CurveEvaluation
     {
         public CurveEvaluation(dynamic a0) { }
-        public dynamic Param { get; set; }
+        public object Param { get; set; }
     }
     public partial class CurveSegment
     {
-        dynamic global::OblaLio.Api.V232.Geometry.ITrimmedCurve.ContainsPoint(dynamic a0) {  return default; }
-        dynamic global::OblaLio.Api.V232.Geometry.ITrimmedCurve.EndPoint { get => default; set { } }
-        dynamic global::OblaLio.Api.V232.Geometry.ITrimmedCurve.EvalProportion(dynamic a0) {  return default; }
-        dynamic global::OblaLio.Api.V232.Geometry.ITrimmedCurve.Geometry { get => default; set { } }
-        dynamic global::OblaLio.Api.V232.Geometry.ITrimmedCurve.GetBoundingBox(dynamic a0) {  return default; }
-        dynamic global::OblaLio.Api.V232.Geometry.ITrimmedCurve.GetBoundingBox(dynamic a0, dynamic a1) {  return default; }
-        dynamic global::OblaLio.Api.V232.Geometry.ITrimmedCurve.StartPoint { get => default; set { } }
-        public CurveSegment(dynamic a0, dynamic a1) { }
-        public static dynamic Create(dynamic a0, dynamic a1) => default;
+        object global::OblaLio.Api.V232.Geometry.ITrimmedCurve.ContainsPoint(object a0) {  return default; }
+        object global::OblaLio.Api.V232.Geometry.ITrimmedCurve.EndPoint { get => default; set { } }
+        object global::OblaLio.Api.V232.Geometry.ITrimmedCurve.EvalProportion(object a0) {  return default; }
+        object global::OblaLio.Api.V232.Geometry.ITrimmedCurve.Geometry { get => default; set { } }
+        dynamic global::OblaLio.Api.V232.Geometry.ITrimmedCurve.GetBoundingBox(OblaLio.Api.V232.Geometry.Matrix a0) {  return default; }
+        dynamic global::OblaLio.Api.V232.Geometry.ITrimmedCurve.GetBoundingBox(OblaLio.Api.V232.Geometry.Matrix a0, bool a1) {  return default; }
+        object global::OblaLio.Api.V232.Geometry.ITrimmedCurve.StartPoint { get => default; set { } }
+        public CurveSegment(OblaLio.Api.V232.Geometry.ITrimmedCurve segment, OblaLio.Api.V232.Geometry.Matrix trans) { }
+        public static object Create(dynamic a0, object a1) => default;
     }
     public partial class Direction
     {
-        public Direction(dynamic a0, dynamic a1, dynamic a2) { }
-        public static dynamic Create(dynamic a0, dynamic a1, dynamic a2) => default;
-        public static dynamic Unwrap(string a0, Direction a1) => WrapperHelper.Unwrap((object)a1, a0);
-        public dynamic X { get; set; }
-        public dynamic Y { get; set; }
-        public dynamic Z { get; set; }
+        public Direction(object a0, object a1, object a2) { }
+        public static OblaLio.Api.V232.Geometry.Direction Create(object a0, object a1, object a2) => default;
+        public static OblaLio.Geometry.Direction Unwrap(string a0, Direction a1) => WrapperHelper.Unwrap((object)a1, a0);
+        public double X { get; set; }
+        public double Y { get; set; }
+        public double Z { get; set; }
     }
     public partial class Frame
     {
-        public static dynamic Unwrap(string a0, Frame a1) => WrapperHelper.Unwrap((object)a1, a0);
+        public static object Unwrap(string a0, Frame a1) => WrapperHelper.Unwrap((object)a1, a0);
     }
     public partial interface IHasCollisionData
     {
-        dynamic TransformedData { get; set; }
+        OblaLio.Api.V232.Geometry.ITrimmedSpace TransformedData { get; set; }
     }
     public partial interface ITrimmedCurve
     {
-        dynamic ContainsPoint(dynamic a0);
-        dynamic EndPoint { get; set; }
-        dynamic EvalProportion(dynamic a0);
-        dynamic Geometry { get; set; }
-        dynamic GetBoundingBox(dynamic a0);
-        dynamic GetBoundingBox(dynamic a0, dynamic a1);
-        dynamic StartPoint { get; set; }
+        object ContainsPoint(object a0);
+        object EndPoint { get; set; }
+        object EvalProportion(object a0);
+        object Geometry { get; set; }
+        dynamic GetBoundingBox(OblaLio.Api.V232.Geometry.Matrix a0);
+        dynamic GetBoundingBox(OblaLio.Api.V232.Geometry.Matrix a0, bool a1);
+        object StartPoint { get; set; }
     }
     public partial class Line
     {
-        public static dynamic Unwrap(dynamic a0, dynamic a1) => default;
+        public static object Unwrap(string a0, OblaLio.Api.V232.Geometry.Line a1) => default;
         public static Line Wrap(object a0) => WrapperRegistry.Wrap(a0) as Line;
     }
     public partial class Matrix
     {
-        public static dynamic CreateMirror(dynamic a0) => default;
-        public static dynamic CreateRotationAboutAxis(dynamic a0, dynamic a1) => default;
-        public static dynamic CreateTransformToFrame(dynamic a0) => default;
-        public static dynamic Identity { get; set; }
-        public dynamic Inverse { get; set; }
-        public dynamic IsIdentity { get; set; }
+        public static object CreateMirror(object a0) => default;
+        public static object CreateRotationAboutAxis(object a0, object a1) => default;
+        public static object CreateTransformToFrame(object a0) => default;
+        public static OblaLio.Api.V232.Geometry.Matrix Identity { get; set; }
+        public object Inverse { get; set; }
+        public bool IsIdentity { get; set; }
         public static dynamic Unwrap(string a0, Matrix a1) => WrapperHelper.Unwrap((object)a1, a0);
         public static Matrix Wrap(object a0) => WrapperRegistry.Wrap(a0) as Matrix;
     }
     public partial class Plane
     {
         public dynamic Frame { get; set; }
-        public static dynamic PlaneXY { get; set; }
-        public static dynamic Unwrap(dynamic a0) => default;
-        public static dynamic Unwrap(string a0, Plane a1) => WrapperHelper.Unwrap((object)a1, a0);
-        public static dynamic Unwrap(string a0, IEnumerable<Plane> a1) => System.Linq.Enumerable.ToList(System.Linq.Enumerable.Select(a1, w => (object)WrapperHelper.Unwrap((object)w, a0)));
+        public static OblaLio.Api.V232.Geometry.Plane PlaneXY { get; set; }
+        public static object Unwrap(object a0) => default;
+        public static object Unwrap(string a0, Plane a1) => WrapperHelper.Unwrap((object)a1, a0);
+        public static List<object> Unwrap(string a0, IEnumerable<Plane> a1) => System.Linq.Enumerable.ToList(System.Linq.Enumerable.Select(a1, w => (object)WrapperHelper.Unwrap((object)w, a0)));
         public static Plane Wrap(object a0) => WrapperRegistry.Wrap(a0) as Plane;
     }
     public partial struct Point
     {
-        public static dynamic Unwrap(dynamic a0, dynamic a1) => default;
-        public static dynamic Wrap(dynamic a0) => default;
+        public static dynamic Unwrap(string a0, ICollection<OblaLio.Api.V232.Geometry.Point> a1) => default;
+        public static OblaLio.Api.V232.Geometry.Point Wrap(OblaLio.Geometry.Point3D a0) => default;
     }
     public partial class PointUV
     {
-        public static dynamic Create(dynamic a0, dynamic a1) => default;
-        public static dynamic Origin { get; set; }
+        public static OblaLio.Api.V232.Geometry.PointUV Create(object a0, object a1) => default;
+        public static OblaLio.Api.V232.Geometry.PointUV Origin { get; set; }
         public static PointUV Wrap(object a0) => WrapperRegistry.Wrap(a0) as PointUV;
     }
     public partial class Surface
@@ -850,7 +850,7 @@ namespace OblaLio.Api.V232.Geometry
     public partial class TransformedData<T>
     {
         public dynamic Data { get; set; }
-        public dynamic Transform { get; set; }
+        public object Transform { get; set; }
     }
     public partial class TrimmedCurve
     {
@@ -861,15 +861,15 @@ namespace OblaLio.Api.V232.Modeler
 {
     public partial class Body
     {
-        public dynamic Copy() => default;
+        public OblaLio.Api.V232.Modeler.Body Copy() => default;
         public dynamic Faces { get; set; }
-        public static dynamic FacesFromWrongBody { get; set; }
-        public dynamic GetTessellation(dynamic a0, dynamic a1) => default;
-        public static dynamic InconsistentBodies { get; set; }
-        public dynamic ProjectPoint(dynamic a0) => default;
-        public void Transform(dynamic a0) { }
-        public dynamic WrapPlanarCurves(dynamic a0, dynamic a1, dynamic a2, dynamic a3, dynamic a4) => default;
-        public dynamic WrapPlanarCurvesParallel(dynamic a0, dynamic a1, dynamic a2, dynamic a3, dynamic a4, dynamic a5, dynamic a6) => default;
+        public static System.Exception FacesFromWrongBody { get; set; }
+        public IDictionary<OblaLio.Api.V232.Modeler.Face, OblaLio.Api.V232.Modeler.FaceTessellation> GetTessellation(ICollection<OblaLio.Api.V232.Modeler.Face> faces, OblaLio.Api.V232.Modeler.TessellationOptions a1) => default;
+        public static System.Exception InconsistentBodies { get; set; }
+        public OblaLio.Api.V232.Geometry.Point ProjectPoint(OblaLio.Api.V232.Geometry.Point a0) => default;
+        public void Transform(object a0) { }
+        public ICollection<OblaLio.Api.V232.Geometry.ITrimmedCurve> WrapPlanarCurves(ICollection<OblaLio.Api.V232.Geometry.ITrimmedCurve> trimmedCurves, OblaLio.Api.V232.Geometry.Point sourcePoint, OblaLio.Api.V232.Geometry.Point endPoint, OblaLio.Api.V232.ProjectionOptions a3, OblaLio.Api.V232.Geometry.Plane plane) => default;
+        public ICollection<OblaLio.Api.V232.Geometry.ITrimmedCurve> WrapPlanarCurvesParallel(ICollection<OblaLio.Api.V232.Geometry.ITrimmedCurve> trimmedCurves, OblaLio.Api.V232.Geometry.Point sourcePoint, OblaLio.Api.V232.Geometry.Point endPoint, OblaLio.Api.V232.ProjectionOptions a3, int numThreads, bool a5, OblaLio.Api.V232.Geometry.Plane plane) => default;
     }
     public partial class BodySaveFormat
     {
@@ -877,24 +877,24 @@ namespace OblaLio.Api.V232.Modeler
     }
     public partial class BooleanException
     {
-        public static void Throw(dynamic a0) { }
+        public static void Throw(OblaLio.Api.V232.BooleanFailureInfo failure) { }
     }
     public partial class CheckMessage
     {
-        public CheckMessage(dynamic a0, dynamic a1, dynamic a2, dynamic a3) { }
-        public dynamic MessageId { get; set; }
+        public CheckMessage(List<OblaLio.Modeler.ITopology> iEntityList, object a1, object a2, object a3) { }
+        public object MessageId { get; set; }
         public dynamic ModelerEntities { get; set; }
-        public dynamic ModelerMessage { get; set; }
-        public dynamic ScalarValue { get; set; }
-        public dynamic Type { get; set; }
+        public object ModelerMessage { get; set; }
+        public object ScalarValue { get; set; }
+        public object Type { get; set; }
     }
     public partial class CheckMessageTypeHelper
     {
-        public static dynamic GetInternal(dynamic a0) => default;
+        public static object GetInternal(object a0) => default;
     }
     public partial class Edge
     {
-        public dynamic Bounds { get; set; }
+        public object Bounds { get; set; }
         public dynamic EndPoint { get; set; }
         public dynamic EndVertex { get; set; }
         public dynamic Geometry { get; set; }
@@ -905,19 +905,19 @@ namespace OblaLio.Api.V232.Modeler
     public partial class Face
     {
         public dynamic Body { get; set; }
-        public dynamic GetBoundingBox(dynamic a0) => default;
+        public dynamic GetBoundingBox(OblaLio.Api.V232.Geometry.Matrix a0) => default;
     }
     public partial class FaceTessellation
     {
-        public FaceTessellation(dynamic a0) { }
+        public FaceTessellation(object value) { }
     }
     public partial class TessellationOptions
     {
-        public static dynamic Default { get; set; }
+        public static OblaLio.Api.V232.Modeler.TessellationOptions Default { get; set; }
     }
     public partial class TessellationOptionsHelper
     {
-        public static dynamic ToInternal(dynamic a0) => default;
+        public static OblaLio.Geometry.TessellationInfo ToInternal(OblaLio.Api.V232.Modeler.TessellationOptions a0) => default;
     }
     public partial class Topology
     {
@@ -940,7 +940,7 @@ namespace OblaLio.BlockModeler
         dynamic GetMinElementQuality();
         dynamic GetNumElements();
         dynamic GetNumMeshNodes();
-        dynamic GetPreMeshInfo();
+        bool GetPreMeshInfo();
     }
 }
 
@@ -948,9 +948,9 @@ namespace OblaLio.Collections
 {
     public static partial class CollectionHelper
     {
-        public static void AddUnique(dynamic a0, dynamic a1) { }
-        public static dynamic Create(dynamic a0) => default;
-        public static dynamic TryGetFirstMember(dynamic a0, out int a1) { a1 = default; return default; }
+        public static void AddUnique(List<OblaLio.Geometry.ITrimmedCurve> list, OblaLio.Geometry.ITrimmedCurve other) { }
+        public static object Create(object a0) => default;
+        public static bool TryGetFirstMember(ICollection<int> a0, out int a1) { a1 = default; return default; }
     }
     public partial struct LazyList<T>
     {
@@ -964,35 +964,35 @@ namespace OblaLio.Commands
 {
     public partial class AddLayoutCurvesCommand
     {
-        public static void Execute(dynamic a0, dynamic a1, dynamic a2) { }
+        public static void Execute(OblaLio.UserInterface.IInteractionWindow a0, object a1, bool enable) { }
     }
     public partial class BlockingHelper
     {
-        public static dynamic GetBlockings(dynamic a0, dynamic a1) => default;
-        public static void countBlockingVolumes(dynamic a0, ref int a1, ref int a2, ref int a3) { }
+        public static OblaLio.Api.V232.IBlocking[] GetBlockings(OblaLio.Document internalDoc, bool a1) => default;
+        public static void countBlockingVolumes(OblaLio.Api.V232.IBlocking it, ref int a1, ref int a2, ref int a3) { }
     }
     public partial class FindFixHelper
     {
-        public static void FindBadFaces(dynamic a0, out System.Collections.Generic.ICollection<INominalFace> a1, out System.Collections.Generic.ICollection<INominalEdge> a2, dynamic a3) { a1 = default; a2 = default; }
+        public static void FindBadFaces(OblaLio.INominalBody nominalBody, out System.Collections.Generic.ICollection<INominalFace> a1, out System.Collections.Generic.ICollection<INominalEdge> a2, object a3) { a1 = default; a2 = default; }
     }
     public partial class MeshBodyHelper
     {
-        public static dynamic ClashMeshes(dynamic a0, dynamic a1, dynamic a2) => default;
-        public static dynamic WarpBodyNew(dynamic a0, dynamic a1, dynamic a2, dynamic a3, out IDictionary<OblaLio.Modeler.IFace, OblaLio.Modeler.IFace> a4) { a4 = default; return default; }
-        public static dynamic WarpBodyNew(dynamic a0, dynamic a1, dynamic a2, dynamic a3, dynamic a4, out IDictionary<OblaLio.Modeler.IFace, OblaLio.Modeler.IFace> a5) { a5 = default; return default; }
+        public static OblaLio.Modeler.CollisionType ClashMeshes(OblaLio.IMesh a0, OblaLio.IMesh a1, double tolerance) => default;
+        public static dynamic WarpBodyNew(OblaLio.INominalBody body, OblaLio.IMesh mesh, bool negateDeformation, double fitTol, out IDictionary<OblaLio.Modeler.IFace, OblaLio.Modeler.IFace> a4) { a4 = default; return default; }
+        public static dynamic WarpBodyNew(OblaLio.INominalBody body, OblaLio.IMesh originalMeshInt, OblaLio.IMesh deformedMeshInt, bool negateDeformation, double fitTol, out IDictionary<OblaLio.Modeler.IFace, OblaLio.Modeler.IFace> a5) { a5 = default; return default; }
     }
     public partial class ToggleStrideCommand
     {
-        public ToggleStrideCommand(dynamic a0, dynamic a1) { }
+        public ToggleStrideCommand(OblaLio.UserInterface.InteractionWindow a0, object a1) { }
     }
     public partial class UICreatePatchSheetCommand
     {
-        public UICreatePatchSheetCommand(dynamic a0) { }
+        public UICreatePatchSheetCommand(ICollection<OblaLio.Geometry.ITrimmedCurve> a0) { }
         public dynamic Execute() => default;
     }
     public partial class UserSetUnitsCommand
     {
-        public static void Execute(dynamic a0, dynamic a1, dynamic a2, dynamic a3, dynamic a4, dynamic a5) { }
+        public static void Execute(OblaLio.Api.V232.IObjectUnits objectUnits, OblaLio.Numeric.Units a1, OblaLio.Numeric.Units a2, bool a3, bool a4, bool? a5) { }
     }
 }
 
@@ -1000,11 +1000,11 @@ namespace OblaLio.Drawing
 {
     public partial class Drawing
     {
-        public static dynamic DemandDrawing(dynamic a0) => default;
+        public static object DemandDrawing(object a0) => default;
     }
     public partial class DrawingSheetFactory
     {
-        public static dynamic CreateSimpleDrawingSheet(dynamic a0, dynamic a1, dynamic a2) => default;
+        public static object CreateSimpleDrawingSheet(object a0, object a1, object a2) => default;
     }
 }
 
@@ -1012,30 +1012,30 @@ namespace OblaLio.Geometry
 {
     public partial class AngleHelper
     {
-        public static dynamic ToRadians(dynamic a0) => default;
+        public static object ToRadians(double angle) => default;
     }
     public partial class Direction
     {
-        public Direction(dynamic a0, dynamic a1, dynamic a2) { }
-        public static dynamic Cross(dynamic a0, dynamic a1) => default;
+        public Direction(double a0, double a1, double a2) { }
+        public static dynamic Cross(object a0, object a1) => default;
     }
     public partial interface IHasSurface
     {
-        dynamic Surface { get; set; }
+        object Surface { get; set; }
     }
     public partial interface IPlane
     {
-        dynamic DirZ { get; set; }
+        object DirZ { get; set; }
         dynamic Frame { get; set; }
-        dynamic ProjectPoint(dynamic a0);
+        dynamic ProjectPoint(object a0);
     }
     public partial interface IScalable
     {
-        dynamic Scale(dynamic a0);
+        object Scale(OblaLio.Geometry.NonUniformScale a0);
     }
     public partial interface ISurfaceCurveIntPoint
     {
-        dynamic First { get; set; }
+        object First { get; set; }
         dynamic Second { get; set; }
     }
     public partial interface ITransformable
@@ -1044,68 +1044,68 @@ namespace OblaLio.Geometry
     }
     public partial interface ITrimmedCurve
     {
-        dynamic ContainsPoint(dynamic a0);
-        dynamic EndPoint { get; set; }
-        dynamic EvalProportion(dynamic a0);
-        dynamic Evaluate(dynamic a0);
+        bool ContainsPoint(object a0);
+        object EndPoint { get; set; }
+        dynamic EvalProportion(double a0);
+        dynamic Evaluate(double param);
         dynamic GetGeometry<T0>();
         dynamic Interval { get; set; }
-        dynamic StartPoint { get; set; }
+        object StartPoint { get; set; }
     }
     public partial interface ITrimmedSurface
     {
-        dynamic IntersectCurve(dynamic a0);
-        dynamic IntersectCurves(dynamic a0);
-        dynamic Surface { get; set; }
+        dynamic IntersectCurve(OblaLio.Geometry.ITrimmedCurve trimmedCurve);
+        dynamic IntersectCurves(IList<OblaLio.Geometry.ITrimmedCurve> trimmedCurves);
+        object Surface { get; set; }
     }
     public partial class Matrix
     {
-        public static dynamic CreateMirror(dynamic a0) => default;
-        public static dynamic CreateRotationAboutAxis(dynamic a0, dynamic a1) => default;
-        public static dynamic CreateTransformToFrame(dynamic a0) => default;
-        public static dynamic CreateTranslation(dynamic a0) => default;
-        public static dynamic Identity { get; set; }
+        public static object CreateMirror(object a0) => default;
+        public static object CreateRotationAboutAxis(object a0, double angle) => default;
+        public static dynamic CreateTransformToFrame(OblaLio.Geometry.IFrame sectionFrame) => default;
+        public static object CreateTranslation(object a0) => default;
+        public static OblaLio.Geometry.Matrix Identity { get; set; }
     }
     public partial class NonUniformScale
     {
-        public NonUniformScale(dynamic a0, dynamic a1) { }
+        public NonUniformScale(object a0, OblaLio.Geometry.Vector a1) { }
     }
     public partial class ParamPoint
     {
-        public ParamPoint(dynamic a0, dynamic a1) { }
+        public ParamPoint(object a0, double param) { }
     }
     public partial class Point3D
     {
-        public Point3D(dynamic a0, dynamic a1, dynamic a2) { }
-        public dynamic GetDistanceOfTwoPoints(dynamic a0) => default;
-        public static dynamic GetDistanceOfTwoPoints(dynamic a0, dynamic a1) => default;
+        public Point3D(double x, double y, double z) { }
+        public double GetDistanceOfTwoPoints(object a0) => default;
+        public static double GetDistanceOfTwoPoints(object a0, object a1) => default;
     }
     public partial class PointGeometryCurve
     {
-        public PointGeometryCurve(dynamic a0) { }
+        public PointGeometryCurve(object a0) { }
     }
     public partial class TessellationInfo
     {
-        public TessellationInfo(dynamic a0, dynamic a1, dynamic a2) { }
-        public TessellationInfo(dynamic a0, dynamic a1, dynamic a2, dynamic a3, dynamic a4) { }
+        public TessellationInfo(object a0, object a1, bool multiThreadedFaceting) { }
+        public TessellationInfo(object a0, object a1, double a2, object a3, bool multiThreadedFaceting) { }
     }
     public partial class TrimHelper
     {
-        public static dynamic IntersectCurves(dynamic a0, dynamic a1) => default;
-        public static dynamic RemoveCurveSegment(dynamic a0, dynamic a1, dynamic a2, out IList<OblaLio.Geometry.ITrimmedCurve> a3, out OblaLio.Geometry.ITrimmedCurve a4, out ICollection<int> a5, out System.Collections.Generic.ICollection<int> a6) { a3 = default; a4 = default; a5 = default; a6 = default; return default; }
+        public static object IntersectCurves(OblaLio.Geometry.ITrimmedCurve segmentA, OblaLio.Geometry.ITrimmedCurve segmentB) => default;
+        public static bool RemoveCurveSegment(object a0, object a1, object a2, out IList<OblaLio.Geometry.ITrimmedCurve> a3, out OblaLio.Geometry.ITrimmedCurve a4, out ICollection<int> a5, out System.Collections.Generic.ICollection<int> a6) { a3 = default; a4 = default; a5 = default; a6 = default; return default; }
     }
     public partial class TrimmedCurve
     {
-        public static dynamic AreCoincident(dynamic a0, dynamic a1) => default;
-        public static dynamic Copy(dynamic a0) => default;
-        public static dynamic Create(dynamic a0) => default;
-        public static dynamic Create(dynamic a0, dynamic a1) => default;
-        public static dynamic IsPlanarSet(dynamic a0, out Geometry.IPlane a1) { a1 = default; return default; }
-        public static dynamic IsPlanarTrimmedCurve(dynamic a0, out dynamic a1) { a1 = default; return default; }
+        public static bool AreCoincident(OblaLio.Geometry.ITrimmedCurve segment, OblaLio.Geometry.ITrimmedCurve other) => default;
+        public static OblaLio.Geometry.ITrimmedCurve Copy(OblaLio.Geometry.ITrimmedCurve segment) => default;
+        public static OblaLio.Geometry.ITrimmedCurve Create(OblaLio.Geometry.ICurve a0) => default;
+        public static OblaLio.Geometry.ITrimmedCurve Create(object a0, object a1) => default;
+        public static bool IsPlanarSet(ICollection<OblaLio.Geometry.ITrimmedCurve> a0, out Geometry.IPlane a1) { a1 = default; return default; }
+        public static bool IsPlanarTrimmedCurve(OblaLio.Geometry.ITrimmedCurve segment, out dynamic a1) { a1 = default; return default; }
     }
     public partial class Vector
     {
-        public Vector(dynamic a0, dynamic a1, dynamic a2) { }
+        public Vector(double scaleX, double scaleY, double scaleZ) { }
     }
 }
 
@@ -1113,27 +1113,27 @@ namespace OblaLio.Modeler
 {
     public partial class AttributeType
     {
-        public static dynamic MelmedexName { get; set; }
-        public static dynamic PName { get; set; }
+        public static OblaLio.Modeler.AttributeType MelmedexName { get; set; }
+        public static OblaLio.Modeler.AttributeType PName { get; set; }
     }
     public partial class BasicMoniker
     {
-        public dynamic Id { get; set; }
+        public object Id { get; set; }
     }
     public partial class BooleanFailure
     {
-        public static dynamic FreeEdges { get; set; }
-        public static dynamic NotManifold { get; set; }
+        public static OblaLio.Modeler.BooleanFailure FreeEdges { get; set; }
+        public static OblaLio.Modeler.BooleanFailure NotManifold { get; set; }
     }
     public partial class BufferedTrackerBlock
     {
         public void Cancel() { }
         public void Commit() { }
-        public dynamic Tracker { get; set; }
+        public object Tracker { get; set; }
     }
     public partial class DefaultModeler
     {
-        public static dynamic IsAcis { get; set; }
+        public static bool IsAcis { get; set; }
         public static dynamic Modeler { get; set; }
     }
     public partial class FaceEvaluation
@@ -1157,71 +1157,71 @@ namespace OblaLio.Modeler
     }
     public partial interface IBodyWithFacesInternal
     {
-        dynamic Extend(dynamic a0, dynamic a1, dynamic a2, dynamic a3, dynamic a4);
-        dynamic Faces { get; set; }
-        dynamic GetCollisionType(dynamic a0, dynamic a1, dynamic a2);
-        dynamic SelectGeometry(dynamic a0, dynamic a1, dynamic a2, dynamic a3);
-        dynamic SelectGeometry(dynamic a0, dynamic a1, dynamic a2, dynamic a3, dynamic a4, dynamic a5, dynamic a6);
+        bool Extend(ICollection<OblaLio.Modeler.IEdge> a0, double distance, OblaLio.Modeler.SheetExtendOptions extendOptions, object a3, OblaLio.Api.V232.EdgeModificationTracker tracker);
+        ICollection<OblaLio.Modeler.IFace> Faces { get; set; }
+        object GetCollisionType(dynamic a0, object a1, object a2);
+        dynamic SelectGeometry(object a0, ICollection<OblaLio.Modeler.IFace> a1, double maxDistance, bool a3);
+        object SelectGeometry(OblaLio.Geometry.Direction dir, double rayRadius, dynamic a2, ICollection<OblaLio.Modeler.IFace> internalFaces, bool tightTolerance, double maxDistance, bool a6);
     }
     public partial interface IHasAttributes
     {
-        dynamic GetAttribute(dynamic a0);
+        string GetAttribute(OblaLio.Modeler.AttributeType a0);
     }
     public partial interface IModelerContainerReport
     {
-        dynamic Description { get; set; }
-        dynamic DumpDetailedReport();
-        dynamic HasChanges { get; set; }
-        dynamic InUndoState { get; set; }
-        dynamic NumberOfBodies { get; set; }
-        dynamic NumberOfGeometries { get; set; }
-        dynamic NumberOfTransformations { get; set; }
-        dynamic NumberOfUndoSteps { get; set; }
-        dynamic mId { get; set; }
+        string Description { get; set; }
+        string DumpDetailedReport();
+        bool HasChanges { get; set; }
+        bool InUndoState { get; set; }
+        int NumberOfBodies { get; set; }
+        int NumberOfGeometries { get; set; }
+        int NumberOfTransformations { get; set; }
+        int NumberOfUndoSteps { get; set; }
+        string mId { get; set; }
     }
     public partial interface IModelerDebug
     {
-        dynamic GetStatus();
+        OblaLio.Modeler.IModelerReport GetStatus();
     }
     public partial interface IModelerReport
     {
         dynamic ContainerReports { get; set; }
-        dynamic CurrentAvailableMemory { get; set; }
-        dynamic CurrentFreeMemory { get; set; }
-        dynamic DumpDetailedReport();
-        dynamic ModelerName { get; set; }
+        int CurrentAvailableMemory { get; set; }
+        int CurrentFreeMemory { get; set; }
+        string DumpDetailedReport();
+        string ModelerName { get; set; }
     }
     public partial interface ISelectedEdge
     {
-        dynamic Edge { get; set; }
+        OblaLio.Modeler.IEdge Edge { get; set; }
     }
     public partial interface ISelectedFace
     {
-        dynamic Face { get; set; }
+        OblaLio.Modeler.IFace Face { get; set; }
         dynamic UV { get; set; }
     }
     public partial interface ISolidBody
     {
-        dynamic BlendFaces(dynamic a0, dynamic a1, dynamic a2, dynamic a3, dynamic a4, dynamic a5);
-        dynamic Body { get; set; }
-        void DeleteMergeableEdges(dynamic a0, dynamic a1);
-        void DeleteMergeableVertices(dynamic a0, dynamic a1);
+        ICollection<OblaLio.Modeler.IFace> BlendFaces(List<OblaLio.Modeler.IFace> left, List<OblaLio.Modeler.IFace> right, double radius, OblaLio.Api.V232.EdgeConvexity convex, OblaLio.Geometry.Point3D iRefPoint, OblaLio.Api.V232.BodyTracker tracker);
+        OblaLio.Modeler.IBody Body { get; set; }
+        void DeleteMergeableEdges(dynamic a0, OblaLio.Api.V232.BodyTracker bt);
+        void DeleteMergeableVertices(object a0, OblaLio.Api.V232.BodyTracker bt);
         void Dispose();
         dynamic Edges { get; set; }
         dynamic Faces { get; set; }
-        dynamic IsDeleted { get; set; }
-        dynamic IsManifold { get; set; }
-        dynamic Vertices { get; set; }
+        bool IsDeleted { get; set; }
+        bool IsManifold { get; set; }
+        object Vertices { get; set; }
     }
     public partial interface ISolidBodyInternal
     {
-        dynamic CopyFaces(dynamic a0, dynamic a1);
+        OblaLio.Modeler.ISolidBody CopyFaces(object a0, object a1);
     }
     public partial class KnitOptions
     {
-        public dynamic AllowEdgeSplit { get; set; }
-        public dynamic AllowNonManifold { get; set; }
-        public dynamic Tolerance { get; set; }
+        public bool AllowEdgeSplit { get; set; }
+        public bool AllowNonManifold { get; set; }
+        public double Tolerance { get; set; }
     }
     public partial class LoftTracker
     {
@@ -1234,35 +1234,35 @@ namespace OblaLio.Modeler
     }
     public partial class OffsetCurveGapType
     {
-        public static dynamic LinearExtension { get; set; }
-        public static dynamic NaturalExtension { get; set; }
-        public static dynamic Round { get; set; }
+        public static OblaLio.Modeler.OffsetCurveGapType LinearExtension { get; set; }
+        public static OblaLio.Modeler.OffsetCurveGapType NaturalExtension { get; set; }
+        public static OblaLio.Modeler.OffsetCurveGapType Round { get; set; }
     }
     public partial class OffsetHelper
     {
-        public static dynamic Offset(dynamic a0, dynamic a1, dynamic a2) => default;
-        public static dynamic OffsetCurves(dynamic a0, dynamic a1, dynamic a2, dynamic a3, dynamic a4) => default;
-        public static dynamic OffsetCurves(dynamic a0, dynamic a1, dynamic a2, dynamic a3, dynamic a4, dynamic a5) => default;
+        public static ICollection<OblaLio.Geometry.ITrimmedCurve> Offset(OblaLio.Geometry.ITrimmedCurve segment, double distance, OblaLio.Geometry.IPlane plane) => default;
+        public static ICollection<OblaLio.Geometry.ITrimmedCurve> OffsetCurves(List<OblaLio.Geometry.ITrimmedCurve> list, OblaLio.Geometry.ITrimmedCurve segment, OblaLio.Geometry.ParamPoint po, OblaLio.Geometry.IPlane plane, OblaLio.Modeler.OffsetCurveGapType mode) => default;
+        public static ICollection<OblaLio.Geometry.ITrimmedCurve> OffsetCurves(object a0, object a1, object a2, object a3, object a4, object a5) => default;
     }
     public partial class ProjectionHelper
     {
-        public static dynamic ProjectTrimmedCurve(dynamic a0, dynamic a1) => default;
+        public static OblaLio.Geometry.ITrimmedCurve ProjectTrimmedCurve(OblaLio.Geometry.ITrimmedCurve segment, OblaLio.Geometry.IPlane plane) => default;
     }
     public partial class RayFireOptions
     {
-        public dynamic Direction { get; set; }
-        public dynamic MaxDistance { get; set; }
-        public dynamic MaxHits { get; set; }
-        public dynamic MinDistance { get; set; }
-        public dynamic PickBackFaces { get; set; }
-        public dynamic Radius { get; set; }
-        public dynamic RequestParams { get; set; }
-        public dynamic RequestSecondary { get; set; }
-        public dynamic TightTolerance { get; set; }
+        public OblaLio.Geometry.Direction Direction { get; set; }
+        public double MaxDistance { get; set; }
+        public int MaxHits { get; set; }
+        public double MinDistance { get; set; }
+        public bool PickBackFaces { get; set; }
+        public double Radius { get; set; }
+        public bool RequestParams { get; set; }
+        public bool RequestSecondary { get; set; }
+        public bool TightTolerance { get; set; }
     }
     public partial class SplitOpenTarget
     {
-        public static dynamic Split(dynamic a0, dynamic a1, dynamic a2, dynamic a3) => default;
+        public static bool Split(OblaLio.Modeler.ISolidBody a0, ICollection<OblaLio.Modeler.ISolidBody> a1, List<object> a2, bool extendIntersections) => default;
     }
 }
 
@@ -1270,27 +1270,27 @@ namespace OblaLio.Numeric
 {
     public partial class AngleFactor
     {
-        public static dynamic Degrees { get; set; }
-        public static dynamic Radians { get; set; }
+        public static OblaLio.Numeric.AngleFactor Degrees { get; set; }
+        public static OblaLio.Numeric.AngleFactor Radians { get; set; }
     }
     public partial interface IUnits
     {
         dynamic AngularUnits { get; set; }
-        dynamic IsMetric { get; set; }
+        bool IsMetric { get; set; }
         dynamic LengthProperties { get; set; }
         dynamic MassType { get; set; }
     }
     public partial class LengthProperties
     {
-        public static dynamic GetSymbol(dynamic a0) => default;
+        public static object GetSymbol(OblaLio.Numeric.LengthType lengthType) => default;
     }
     public partial class Units
     {
-        public dynamic AngleFactor { get; set; }
-        public dynamic AngularUnits { get; set; }
-        public dynamic IsMetric { get; set; }
+        public OblaLio.Numeric.AngleFactor AngleFactor { get; set; }
+        public OblaLio.Api.V232.ExtensibleEnum<OblaLio.Numeric.AngularUnits> AngularUnits { get; set; }
+        public bool IsMetric { get; set; }
         public dynamic LengthProperties { get; set; }
-        public dynamic MassType { get; set; }
+        public OblaLio.Api.V232.ExtensibleEnum<OblaLio.Numeric.MassType> MassType { get; set; }
     }
 }
 
@@ -1298,17 +1298,17 @@ namespace OblaLio.Scripting
 {
     public partial interface IScriptEnvironmentBase
     {
-        dynamic CanUseMetaData { get; set; }
-        dynamic RecordEnabled { get; set; }
+        object CanUseMetaData { get; set; }
+        bool RecordEnabled { get; set; }
     }
     public partial class ScriptRecordManager
     {
-        public void Add(dynamic a0) { }
+        public void Add(OblaLio.UserInterface.ManualScripter scripter) { }
     }
     public partial class ScriptTestingManager
     {
-        public void AddScenario(dynamic a0) { }
-        public void SetScriptFinished(dynamic a0) { }
+        public void AddScenario(string a0) { }
+        public void SetScriptFinished(bool runnable) { }
     }
 }
 
@@ -1316,13 +1316,13 @@ namespace OblaLio.SessionCore
 {
     public partial class ApplicationContext
     {
-        public dynamic ConfigurationFilePath { get; set; }
-        public dynamic DefaultTabName { get; set; }
-        public dynamic SetDragDropFilePreSelection { get; set; }
+        public string ConfigurationFilePath { get; set; }
+        public string DefaultTabName { get; set; }
+        public void SetDragDropFilePreSelection(string filter) { }
     }
     public static partial class ScriptHelper
     {
-        public static dynamic IsScriptRunning { get; set; }
+        public static bool IsScriptRunning { get; set; }
     }
 }
 
@@ -1338,19 +1338,19 @@ namespace OblaLio.UICommands
 {
     public partial class UICommand
     {
-        public dynamic Checked { get; set; }
-        public dynamic CommandName { get; set; }
-        public dynamic Comment { get; set; }
-        public dynamic HelpId { get; set; }
-        public void OnInitialize(dynamic a0, dynamic a1) { }
+        public bool Checked { get; set; }
+        public string CommandName { get; set; }
+        public string Comment { get; set; }
+        public string HelpId { get; set; }
+        public void OnInitialize(OblaLio.UICommands.UICommand uiCommand, System.EventArgs a1) { }
     }
     public partial class UICommandHelper
     {
-        public static dynamic GetComponentTypes(dynamic a0) => default;
+        public static ICollection<string> GetComponentTypes(OblaLio.UICommands.UICommand a0) => default;
     }
     public partial class UICommandManager
     {
-        public void ExecuteUICommand(dynamic a0) { }
+        public void ExecuteUICommand(string a0) { }
     }
 }
 
@@ -1358,46 +1358,46 @@ namespace OblaLio.UserInterface
 {
     public partial class BodyAppearanceHelper
     {
-        public BodyAppearanceHelper(dynamic a0, dynamic a1) { }
+        public BodyAppearanceHelper(OblaLio.INominalBody currentNominalBody, bool a1) { }
     }
     public partial class BodyDisplay
     {
-        public void SetOverrideTransform(dynamic a0) { }
+        public void SetOverrideTransform(OblaLio.Geometry.Matrix a0) { }
     }
     public partial class DesignContextHelper
     {
-        public static dynamic GetDesignContext(dynamic a0, dynamic a1, dynamic a2, out OblaLio.Api.V232.IDesignContext a3) { a3 = default; return default; }
+        public static OblaLio.Api.V232.IDesignContext GetDesignContext(object rootContext, object a1, OblaLio.INominalBody a2, out OblaLio.Api.V232.IDesignContext a3) { a3 = default; return default; }
     }
     public static partial class GraphicsSceneContext
     {
-        public static dynamic GetBodyDisplay(dynamic a0) => default;
+        public static dynamic GetBodyDisplay(object a0) => default;
     }
     public partial interface ICursorRay
     {
-        dynamic CursorPoint { get; set; }
-        dynamic Ray { get; set; }
+        object CursorPoint { get; set; }
+        object Ray { get; set; }
     }
     public partial class ManualScripter
     {
-        public dynamic Name { get; set; }
-        public dynamic Script { get; set; }
+        public string Name { get; set; }
+        public string Script { get; set; }
     }
     public partial class MouseHandlerEventArgs
     {
-        public dynamic Button { get; set; }
-        public dynamic Cancel { get; set; }
+        public object Button { get; set; }
+        public bool Cancel { get; set; }
     }
     public partial class Session
     {
-        public void EndCommand(dynamic a0) { }
-        public void StartCommand(dynamic a0, dynamic a1, dynamic a2, dynamic a3, dynamic a4, dynamic a5) { }
-        public dynamic StatusQueue { get; set; }
-        public dynamic UpdateFromUndoRedo { get; set; }
+        public void EndCommand(bool a0) { }
+        public void StartCommand(string a0, bool a1, bool a2, bool a3, bool a4, bool a5) { }
+        public OblaLio.Api.V232.StatusQueue StatusQueue { get; set; }
+        public bool UpdateFromUndoRedo { get; set; }
     }
     public partial class StandardHoleIdentifyHelper
     {
-        public static dynamic IdentifyHoles() => default;
-        public static dynamic IdentifyHoles(dynamic a0, dynamic a1, dynamic a2, dynamic a3, dynamic a4, dynamic a5, dynamic a6, dynamic a7) => default;
+        public static object IdentifyHoles() => default;
+        public static object IdentifyHoles(OblaLio.INominalBody[] a0, object a1, object a2, object a3, object a4, object a5, object a6, object a7) => default;
     }
 }
 
@@ -1406,15 +1406,15 @@ namespace ScriptingFoundation.Contexts
     public partial class ScriptingContext
     {
         public dynamic ActiveEnvironment { get; set; }
-        public void AddReplacement(dynamic a0, dynamic a1) { }
-        public dynamic AttachWorkbenchDocument { get; set; }
-        public void EndReplace(dynamic a0, dynamic a1) { }
+        public void AddReplacement(OblaLio.ObjectId origId, OblaLio.ObjectId newValId) { }
+        public void AttachWorkbenchDocument(OblaLio.IDocument doc) { }
+        public void EndReplace(System.Guid id, ICollection<object> originalItems) { }
         public dynamic FeatureTrackEnvironment { get; set; }
-        public dynamic HasEnvironment { get; set; }
-        public dynamic RunToEnd { get; set; }
+        public bool HasEnvironment { get; set; }
+        public bool RunToEnd(OblaLio.IDocument doc) => default;
         public dynamic ScriptFileManager { get; set; }
         public event System.EventHandler<OblaLio.SubjectEventArgs<OblaLio.IDocument>> ScriptOpenFile;
-        public dynamic StartReplace(dynamic a0) => default;
-        public dynamic UpdateParameterCommand { get; set; }
+        public System.Guid StartReplace(ICollection<object> originalItems) => default;
+        public OblaLio.UICommands.UICommand UpdateParameterCommand { get; set; }
     }
 }

@@ -343,7 +343,7 @@ namespace OblaLio.Geometry
     public partial class NonUniformScale { }
     public partial class ParamPoint { }
     public partial class Point3D { }
-    public partial class PointGeometryCurve { }
+    public partial class PointGeometryCurve : ICurve { }
     public partial class TessellationInfo { }
     public partial class TrimHelper { }
     public partial class TrimmedCurve { }
