@@ -1,5 +1,5 @@
 // A plain stand-in for the members of the CAD host's internal and API types that 006 calls: generated from the compiler's missing-member errors and reviewed;
-// members answer default values, and members whose type the call site does not show are dynamic.
+// members answer default values (empty collections where callers iterate); a type the call site leaves open is object, and members stay dynamic where callers use what this stand-in does not declare.
 using System;
 using System.Collections.Generic;
 
@@ -11,11 +11,11 @@ namespace OblaLio
     }
     public static partial class CombineMultipleBodies
     {
-        public static bool ManifoldCombine(OblaLio.Modeler.ISolidBody targetBody, List<OblaLio.Modeler.ISolidBody> toolBodies, OblaLio.Api.V232.BodyTracker bt, OblaLio.Api.V232.ModelerStatus status, ref OblaLio.Api.V232.BooleanFailureInfo a4) => default;
+        public static bool ManifoldCombine(Modeler.ISolidBody targetBody, List<Modeler.ISolidBody> toolBodies, Api.V232.BodyTracker a2, Api.V232.ModelerStatus status, ref Api.V232.BooleanFailureInfo a4) => default;
     }
     public static partial class CurvePrimitive
     {
-        public static OblaLio.Api.V232.Primitive Create(OblaLio.Api.V232.Geometry.ITrimmedCurve curve) => default;
+        public static Api.V232.Primitive Create(Api.V232.Geometry.ITrimmedCurve curve) => default;
     }
     public static partial class Design
     {
@@ -39,18 +39,18 @@ namespace OblaLio
     }
     public partial interface IDesign
     {
-        OblaLio.Api.V232.IPart RootPart { get; set; }
+        Api.V232.IPart RootPart { get; set; }
     }
     public partial interface IDesignFace
     {
-        OblaLio.Modeler.IFace ModelerFace { get; set; }
+        Modeler.IFace ModelerFace { get; set; }
     }
     public partial interface IDocument
     {
-        void AddReplacement(OblaLio.IMoniker orig, OblaLio.IMoniker newVal);
-        OblaLio.ObjectId GetObjectId(object a0);
-        dynamic Id { get; set; }
-        dynamic RuntimeKey { get; set; }
+        void AddReplacement(IMoniker orig, IMoniker newVal);
+        ObjectId GetObjectId(object a0);
+        System.Guid Id { get; set; }
+        int RuntimeKey { get; set; }
     }
     public partial interface IHasMaterial
     {
@@ -65,15 +65,15 @@ namespace OblaLio
         dynamic Form { get; set; }
         object ModificationLock { get; set; }
         object Parent { get; set; }
-        object Scale(OblaLio.Geometry.NonUniformScale a0);
-        void Transform(dynamic a0);
+        object Scale(Geometry.NonUniformScale a0);
+        void Transform(Geometry.Matrix a0);
     }
     public partial interface INominalEdge
     {
     }
     public static partial class IdentifyStandardHolesCommand
     {
-        public static dynamic CreateHoles(object a0, OblaLio.UserInterface.IInteractionWindow iWindow, OblaLio.Api.V232.IDesignContext designContext) => default;
+        public static dynamic CreateHoles(object a0, UserInterface.IInteractionWindow window, Api.V232.IDesignContext designContext) => default;
     }
     public static partial class IncubatorOptions
     {
@@ -85,14 +85,14 @@ namespace OblaLio
         public bool CheckGeometry { get; set; }
         public bool CheckSelfIntersections { get; set; }
         public bool FindG1Discontinuities { get; set; }
-        public static OblaLio.InspectOptions MakeOptions(OblaLio.Api.V232.ModelerCheckLevel a0) => default;
+        public static InspectOptions MakeOptions(Api.V232.ModelerCheckLevel a0) => default;
         public int MaxNumberOfIssues { get; set; }
         public double SliverEdgeTolerance { get; set; }
         public double SliverFaceTolerance { get; set; }
     }
     public static partial class Interval
     {
-        public static object Create(double iStartParam, double iEndParam) => default;
+        public static object Create(double startParam, double endParam) => default;
     }
     public partial class License
     {
@@ -116,21 +116,21 @@ namespace OblaLio
     }
     public static partial class MeshMethods
     {
-        public static void CreateMesh(OblaLio.Api.V232.Window activeWindow, ICollection<OblaLio.Api.V232.IDocObject> a1) { }
+        public static void CreateMesh(Api.V232.Window activeWindow, ICollection<Api.V232.IDocObject> a1) { }
         public static void EnableMeshing() { }
     }
     public static partial class ModificationLockType
     {
-        public static dynamic Locked { get; set; }
-        public static dynamic NotLocked { get; set; }
+        public static object Locked { get; set; }
+        public static object NotLocked { get; set; }
     }
     public static partial class NominalBody
     {
-        public static OblaLio.INominalBody GetNominalBody(OblaLio.Modeler.ISolidBody a0) => default;
+        public static INominalBody GetNominalBody(Modeler.ISolidBody a0) => default;
     }
     public static partial class NominalMassProperties
     {
-        public static OblaLio.MassProperties? TryCreate(OblaLio.INominalBody a0, bool a1, object a2) => default;
+        public static MassProperties? TryCreate(INominalBody a0, bool a1, object a2) => default;
     }
     public static partial class Occurrence
     {
@@ -138,7 +138,7 @@ namespace OblaLio
     }
     public static partial class PointPrimitive
     {
-        public static OblaLio.Api.V232.Primitive Create(object a0, float a1) => default;
+        public static Api.V232.Primitive Create(object a0, float a1) => default;
     }
     public partial class ProgressTracker
     {
@@ -154,11 +154,11 @@ namespace OblaLio
     }
     public static partial class StrideTranslator
     {
-        public static ICollection<OblaLio.Modeler.ISolidBody> ConvertFromFullStride(List<OblaLio.Modeler.ISolidBody> bodies) => default;
+        public static ICollection<Modeler.ISolidBody> ConvertFromFullStride(List<Modeler.ISolidBody> bodies) => new List<Modeler.ISolidBody>();
     }
     public static partial class SurfaceColor
     {
-        public static bool TryGetSurfaceColorMaterial(OblaLio.INominalBody a0, out OblaLio.Api.V232.IColorMaterial a1) { a1 = default; return default; }
+        public static bool TryGetSurfaceColorMaterial(INominalBody a0, out Api.V232.IColorMaterial a1) { a1 = default; return default; }
     }
     public static partial class SwissClock
     {
@@ -170,7 +170,7 @@ namespace OblaLio
     }
     public static partial class TextPrimitive
     {
-        public static OblaLio.Api.V232.Primitive Create(string a0, object a1, object a2, int a3, int a4, object a5) => default;
+        public static Api.V232.Primitive Create(string a0, object a1, object a2, int a3, int a4, object a5) => default;
     }
     public partial class UserSettings
     {
@@ -205,7 +205,7 @@ namespace OblaLio.Annotations
     }
     public partial interface IQRCodeBarcodeProperties
     {
-        object Copy(OblaLio.Annotations.QRCodeErrorCorrectionLevel? a0, OblaLio.Annotations.BarcodeCodePage? a1);
+        object Copy(QRCodeErrorCorrectionLevel? a0, BarcodeCodePage? a1);
         dynamic Encoding { get; set; }
         dynamic ErrorCorrectionLevel { get; set; }
     }
@@ -215,16 +215,16 @@ namespace OblaLio.Api.V232
 {
     public static partial class AppearanceHelper
     {
-        public static OblaLio.Api.V232.FillStyle GetFillStyle(OblaLio.INominalBody subject, object a1) => default;
-        public static void SetFillStyle(OblaLio.INominalBody subject, OblaLio.Api.V232.FillStyle? drawState, object a2) { }
+        public static FillStyle GetFillStyle(OblaLio.INominalBody subject, object a1) => default;
+        public static void SetFillStyle(OblaLio.INominalBody subject, FillStyle? drawState, object a2) { }
     }
     public static partial class Application
     {
-        public static void ReportStatus(string a0, OblaLio.Api.V232.StatusMessageType a1, object a2) { }
+        public static void ReportStatus(string a0, StatusMessageType a1, object a2) { }
     }
     public static partial class Argument
     {
-        public static void DirectionIsNotZero(string a0, OblaLio.Api.V232.Geometry.Direction dir) { }
+        public static void DirectionIsNotZero(string a0, Geometry.Direction dir) { }
     }
     public partial class Aspect<T>
     {
@@ -234,18 +234,18 @@ namespace OblaLio.Api.V232
     }
     public partial class Barcode
     {
-        public dynamic Bars { get; set; }
+        public ICollection<RectangleProfile> Bars { get; set; } = new List<RectangleProfile>();
         public dynamic Parent { get; set; }
         public bool ShowText { get; set; }
         public dynamic TextOutline { get; set; }
     }
     public static partial class BeamGeneral
     {
-        public static object Unwrap(string a0, OblaLio.Api.V232.IBeam beam) => default;
+        public static object Unwrap(string a0, IBeam beam) => default;
     }
     public static partial class BlkTestingHelper
     {
-        public static bool RunTest(OblaLio.Api.V232.IPart a0, string name, bool a2, bool a3, bool a4) => default;
+        public static bool RunTest(IPart a0, string name, bool a2, bool a3, bool a4) => default;
     }
     public static partial class BlockVolumeGeneral
     {
@@ -256,11 +256,11 @@ namespace OblaLio.Api.V232
     }
     public static partial class BodyMethodsHelper
     {
-        public static ICollection<OblaLio.Geometry.ITrimmedCurve> ProjectPlanarLines(ICollection<OblaLio.Modeler.IFace> iTargetFaces, ICollection<OblaLio.Geometry.ITrimmedCurve> iTrimmedCurves, OblaLio.Geometry.Direction iDir, double distance, OblaLio.Api.V232.Geometry.Plane plane) => default;
+        public static ICollection<OblaLio.Geometry.ITrimmedCurve> ProjectPlanarLines(ICollection<OblaLio.Modeler.IFace> targetFaces, ICollection<OblaLio.Geometry.ITrimmedCurve> trimmedCurves, OblaLio.Geometry.Direction dir, double distance, Geometry.Plane plane) => new List<OblaLio.Geometry.ITrimmedCurve>();
     }
     public partial class BodyTessellation
     {
-        public BodyTessellation(OblaLio.Api.V232.Modeler.Body iBody, Dictionary<OblaLio.Api.V232.Modeler.Face, OblaLio.Api.V232.Modeler.FaceTessellation> theseFaceTessellations) { }
+        public BodyTessellation(Modeler.Body body, Dictionary<Modeler.Face, Modeler.FaceTessellation> theseFaceTessellations) { }
     }
     public partial class BodyTracker
     {
@@ -274,8 +274,8 @@ namespace OblaLio.Api.V232
     }
     public static partial class ColorHelper
     {
-        public static System.Drawing.Color? GetColor(OblaLio.INominalBody subject, OblaLio.Api.V232.IAppearanceContext context) => default;
-        public static void SetColor(OblaLio.INominalBody subject, OblaLio.Api.V232.IAppearanceContext context, System.Drawing.Color? color) { }
+        public static System.Drawing.Color? GetColor(OblaLio.INominalBody subject, IAppearanceContext context) => default;
+        public static void SetColor(OblaLio.INominalBody subject, IAppearanceContext context, System.Drawing.Color? color) { }
     }
     public partial class ComponentDef
     {
@@ -283,7 +283,7 @@ namespace OblaLio.Api.V232
     }
     public static partial class ComponentGeneral
     {
-        public static object Unwrap(string a0, OblaLio.Api.V232.IComponent comp) => default;
+        public static object Unwrap(string a0, IComponent comp) => default;
     }
     public partial class Curve
     {
@@ -291,24 +291,24 @@ namespace OblaLio.Api.V232
     }
     public static partial class CurveHelper
     {
-        public static ICollection<OblaLio.Api.V232.IntPoint<OblaLio.Api.V232.Geometry.CurveEvaluation, OblaLio.Api.V232.Geometry.CurveEvaluation>> WrapIntersections(object a0) => default;
+        public static ICollection<IntPoint<Geometry.CurveEvaluation, Geometry.CurveEvaluation>> WrapIntersections(object a0) => new List<IntPoint<Geometry.CurveEvaluation, Geometry.CurveEvaluation>>();
     }
     public static partial class DesignBodyGeneral
     {
-        public static dynamic Unwrap(string a0, OblaLio.Api.V232.IDesignBody a1) => default;
+        public static dynamic Unwrap(string a0, IDesignBody a1) => default;
         public static object Wrap(object a0) => default;
     }
     public partial class DesignBodyStatic
     {
-        public OblaLio.Api.V232.DesignBody Create(OblaLio.Api.V232.Part parent, string name, OblaLio.Api.V232.Modeler.Body modelerBody, bool a3) => default;
-        public OblaLio.Api.V232.DesignBody GetDesignBody(OblaLio.Api.V232.Modeler.Body modelerBody) => default;
+        public DesignBody Create(Part parent, string name, Modeler.Body modelerBody, bool a3) => default;
+        public DesignBody GetDesignBody(Modeler.Body modelerBody) => default;
     }
     public partial class DesignEdge
     {
     }
     public static partial class DesignEdgeGeneral
     {
-        public static ICollection<OblaLio.Api.V232.IDesignEdge> Wrap(object a0) => default;
+        public static ICollection<IDesignEdge> Wrap(object a0) => new List<IDesignEdge>();
     }
     public partial class DesignFace
     {
@@ -318,15 +318,15 @@ namespace OblaLio.Api.V232
     }
     public static partial class DesignFaceGeneral
     {
-        public static ICollection<OblaLio.Api.V232.IDesignFace> Wrap(object a0) => default;
+        public static ICollection<IDesignFace> Wrap(object a0) => new List<IDesignFace>();
     }
     public static partial class DesignMeshGeneral
     {
-        public static OblaLio.IMesh Unwrap(string a0, OblaLio.Api.V232.IDesignMesh a1) => default;
+        public static OblaLio.IMesh Unwrap(string a0, IDesignMesh a1) => default;
     }
     public static partial class DocObjectHelper
     {
-        public static OblaLio.Api.V232.IDocObject[] Filter(object a0, System.Type childType) => default;
+        public static IDocObject[] Filter(object a0, System.Type childType) => default;
     }
     public partial class Document
     {
@@ -343,11 +343,11 @@ namespace OblaLio.Api.V232
     }
     public partial class EdgeConvexity
     {
-        public static OblaLio.Api.V232.EdgeConvexity Any { get; set; }
+        public static EdgeConvexity Any { get; set; }
     }
     public partial class EnclosureAspect
     {
-        public static OblaLio.Api.V232.EnclosureAspect GetAspect(OblaLio.INominalBody subject) => default;
+        public static EnclosureAspect GetAspect(OblaLio.INominalBody subject) => default;
     }
     public partial class ExtensionAttribute
     {
@@ -362,47 +362,47 @@ namespace OblaLio.Api.V232
     }
     public static partial class FillHelper
     {
-        public static void ZipEdges(OblaLio.Modeler.ISolidBody iBody, ICollection<OblaLio.Modeler.IEdge> a1, object a2, double distance, OblaLio.Api.V232.BodyTracker tracker) { }
+        public static void ZipEdges(OblaLio.Modeler.ISolidBody body, ICollection<OblaLio.Modeler.IEdge> a1, object a2, double distance, BodyTracker tracker) { }
     }
     public static partial class FindHelper
     {
-        public static IEnumerable<ICollection<OblaLio.Modeler.IEdge>> FindGaps(OblaLio.Modeler.ISolidBody iBody, object a1, double distance, object a3) => default;
-        public static IEnumerable<ICollection<OblaLio.Modeler.IEdge>> FindMissingFaces(OblaLio.Modeler.ISolidBody iBody, object a1, double distance, object a3) => default;
+        public static IEnumerable<ICollection<OblaLio.Modeler.IEdge>> FindGaps(OblaLio.Modeler.ISolidBody body, object a1, double distance, object a3) => new List<ICollection<OblaLio.Modeler.IEdge>>();
+        public static IEnumerable<ICollection<OblaLio.Modeler.IEdge>> FindMissingFaces(OblaLio.Modeler.ISolidBody body, object a1, double distance, object a3) => new List<ICollection<OblaLio.Modeler.IEdge>>();
     }
     public static partial class FitMethodsHelper
     {
     }
     public partial class FlowMethodsStatic
     {
-        public OblaLio.Api.V232.Geometry.Surface CreateLoft(IList<ICollection<OblaLio.Api.V232.Geometry.ITrimmedCurve>> profileCurves, bool periodic, bool ruled) => default;
-        public OblaLio.Api.V232.Modeler.Body CreatePlanarBodyForFlow(OblaLio.Api.V232.Modeler.Body originalBody, OblaLio.Api.V232.Geometry.Plane plane, ICollection<OblaLio.Api.V232.Geometry.ITrimmedCurve> profile) => default;
-        public OblaLio.Api.V232.Geometry.Surface ExtendModelerSurface(OblaLio.Api.V232.Geometry.Surface surface, OblaLio.Api.V232.Geometry.BoxUV bounds, bool extendLinearly) => default;
-        public ICollection<OblaLio.Api.V232.Modeler.Body> ExtrudeCurves(ICollection<OblaLio.Api.V232.Geometry.ITrimmedCurve> curves, OblaLio.Api.V232.Geometry.Direction dir, double distance) => default;
-        public OblaLio.Api.V232.Modeler.Body ExtrudeProfileForFlow(OblaLio.Api.V232.Profile profile, double distance) => default;
-        public OblaLio.Api.V232.Modeler.Body ExtrudeSurfaceForFlow(OblaLio.Api.V232.Modeler.Body surface, OblaLio.Api.V232.Geometry.Plane plane, double distance) => default;
-        public OblaLio.Api.V232.Geometry.Plane GetPlaneFromCurves(ICollection<OblaLio.Api.V232.Geometry.ITrimmedCurve> trimmedCurves) => default;
-        public ICollection<OblaLio.Api.V232.Geometry.Point> GetRepairableSketchPoints(ICollection<OblaLio.Api.V232.DesignCurve> desCurves, double tolerance, OblaLio.Api.V232.Geometry.Plane plane) => default;
-        public ICollection<OblaLio.Api.V232.Geometry.ITrimmedCurve> GetSilhouetteEdges(OblaLio.Api.V232.DesignFace desFace, OblaLio.Api.V232.Geometry.Plane plane) => default;
-        public OblaLio.Api.V232.Geometry.Box GetTessellationBoundingBox(OblaLio.Api.V232.DesignBody desBody, OblaLio.Api.V232.Geometry.Matrix trans, bool tight) => default;
-        public OblaLio.Api.V232.Geometry.ITrimmedCurve GetUParamCurve(OblaLio.Api.V232.Geometry.Surface surface, double v) => default;
-        public OblaLio.Api.V232.Geometry.ITrimmedCurve GetVParamCurve(OblaLio.Api.V232.Geometry.Surface surface, double u) => default;
-        public bool MarchToExtremity(OblaLio.Api.V232.Modeler.Face face, OblaLio.Api.V232.Geometry.Point origin, OblaLio.Api.V232.Geometry.Direction toExtreme, OblaLio.Api.V232.Geometry.Direction tangent, out OblaLio.Api.V232.Geometry.Point a4) { a4 = default; return default; }
-        public bool RepairSketchCurves(ICollection<OblaLio.Api.V232.DesignCurve> desCurves, double tolerance, OblaLio.Api.V232.Geometry.Plane plane) => default;
-        public bool ReplaceEdge(OblaLio.Api.V232.DesignFace face, OblaLio.Api.V232.DesignEdge edge, OblaLio.Api.V232.DesignEdge target) => default;
+        public Geometry.Surface CreateLoft(IList<ICollection<Geometry.ITrimmedCurve>> profileCurves, bool periodic, bool ruled) => default;
+        public Modeler.Body CreatePlanarBodyForFlow(Modeler.Body originalBody, Geometry.Plane plane, ICollection<Geometry.ITrimmedCurve> profile) => default;
+        public Geometry.Surface ExtendModelerSurface(Geometry.Surface surface, Geometry.BoxUV bounds, bool extendLinearly) => default;
+        public ICollection<Modeler.Body> ExtrudeCurves(ICollection<Geometry.ITrimmedCurve> curves, Geometry.Direction dir, double distance) => new List<Modeler.Body>();
+        public Modeler.Body ExtrudeProfileForFlow(Profile profile, double distance) => default;
+        public Modeler.Body ExtrudeSurfaceForFlow(Modeler.Body surface, Geometry.Plane plane, double distance) => default;
+        public Geometry.Plane GetPlaneFromCurves(ICollection<Geometry.ITrimmedCurve> trimmedCurves) => default;
+        public ICollection<Geometry.Point> GetRepairableSketchPoints(ICollection<DesignCurve> desCurves, double tolerance, Geometry.Plane plane) => new List<Geometry.Point>();
+        public ICollection<Geometry.ITrimmedCurve> GetSilhouetteEdges(DesignFace desFace, Geometry.Plane plane) => new List<Geometry.ITrimmedCurve>();
+        public Geometry.Box GetTessellationBoundingBox(DesignBody desBody, Geometry.Matrix trans, bool tight) => default;
+        public Geometry.ITrimmedCurve GetUParamCurve(Geometry.Surface surface, double v) => default;
+        public Geometry.ITrimmedCurve GetVParamCurve(Geometry.Surface surface, double u) => default;
+        public bool MarchToExtremity(Modeler.Face face, Geometry.Point origin, Geometry.Direction toExtreme, Geometry.Direction tangent, out Geometry.Point a4) { a4 = default; return default; }
+        public bool RepairSketchCurves(ICollection<DesignCurve> desCurves, double tolerance, Geometry.Plane plane) => default;
+        public bool ReplaceEdge(DesignFace face, DesignEdge edge, DesignEdge target) => default;
     }
     public partial class Graphic
     {
-        public static OblaLio.Api.V232.Graphic Create(object primitives, object a1, OblaLio.Api.V232.Geometry.Matrix a2, object a3, object a4, object a5, object a6, object a7, System.Drawing.Color? a8, object a9, System.Drawing.Color a10, object a11, bool a12, object a13) => default;
+        public static Graphic Create(object primitives, object a1, Geometry.Matrix a2, object a3, object a4, object a5, object a6, object a7, System.Drawing.Color? a8, object a9, System.Drawing.Color a10, object a11, bool a12, object a13) => default;
     }
     public static partial class GraphicsMaterialHelper
     {
-        public static OblaLio.Api.V232.SurfaceMaterial ToExternal(OblaLio.Api.V232.IColorMaterial result) => default;
+        public static SurfaceMaterial ToExternal(IColorMaterial result) => default;
     }
     public partial class HatchBoundary
     {
-        public static OblaLio.Api.V232.HatchBoundary Create(dynamic a0, OblaLio.Api.V232.PolylineOptions a1) => default;
-        public static OblaLio.Api.V232.HatchBoundary Create(OblaLio.Api.V232.IHasText a0, int a1, int a2) => default;
-        public IEnumerable<IList<OblaLio.Api.V232.HatchLine>> HatchParallel(OblaLio.Api.V232.Geometry.PointUV hatchOrigin, double hatchAngle, double hatchSpacing) => default;
+        public static HatchBoundary Create(dynamic a0, PolylineOptions a1) => default;
+        public static HatchBoundary Create(IHasText a0, int a1, int a2) => default;
+        public IEnumerable<IList<HatchLine>> HatchParallel(Geometry.PointUV hatchOrigin, double hatchAngle, double hatchSpacing) => new List<IList<HatchLine>>();
         public dynamic Loops { get; set; }
     }
     public partial class HatchLine
@@ -422,7 +422,7 @@ namespace OblaLio.Api.V232
     public partial interface IBodyDisplay
     {
         void EnsureBodyFaceting();
-        bool TryGetEdgeRendering(OblaLio.Modeler.IEdge iEdge, out OblaLio.Geometry.Point3D[] a1);
+        bool TryGetEdgeRendering(OblaLio.Modeler.IEdge edge, out OblaLio.Geometry.Point3D[] a1);
     }
     public partial interface IBodyForm
     {
@@ -430,7 +430,7 @@ namespace OblaLio.Api.V232
     }
     public partial interface IBodyRendering
     {
-        dynamic FaceRendering { get; set; }
+        IDictionary<OblaLio.Modeler.IFace, IFaceRendering> FaceRendering { get; set; }
     }
     public partial interface ICustomWrapperPostUpdate
     {
@@ -438,19 +438,19 @@ namespace OblaLio.Api.V232
     }
     public partial interface IDatumPlane
     {
-        OblaLio.Api.V232.Geometry.Plane AnnotationPlane { get; set; }
+        Geometry.Plane AnnotationPlane { get; set; }
         dynamic Curves { get; set; }
     }
     public partial interface IDatumPoint
     {
-        OblaLio.Api.V232.Geometry.Point Position { get; set; }
+        Geometry.Point Position { get; set; }
     }
     public partial interface IDesignCurve
     {
     }
     public partial interface IDesignFace
     {
-        dynamic Master { get; set; }
+        IDesignFace Master { get; set; }
         object ModelerFace { get; set; }
         dynamic Shape { get; set; }
     }
@@ -506,15 +506,15 @@ namespace OblaLio.Api.V232
     }
     public partial class IntPoint<T1, T2>
     {
-        public IntPoint(OblaLio.Api.V232.SurfaceEvaluation a0, object a1, OblaLio.Api.V232.Geometry.Point a2) { }
+        public IntPoint(SurfaceEvaluation a0, object a1, Geometry.Point a2) { }
     }
     public partial class InteractionContext
     {
     }
     public static partial class LayerHelper
     {
-        public static OblaLio.Api.V232.Layer GetLayer(OblaLio.INominalBody a0) => default;
-        public static void SetLayer(OblaLio.INominalBody a0, OblaLio.Api.V232.Layer value) { }
+        public static Layer GetLayer(OblaLio.INominalBody a0) => default;
+        public static void SetLayer(OblaLio.INominalBody a0, Layer value) { }
     }
     public static partial class LayoutGridStatic
     {
@@ -537,7 +537,7 @@ namespace OblaLio.Api.V232
     }
     public partial class MidSurfaceAspect
     {
-        public static OblaLio.Api.V232.MidSurfaceAspect GetAspect(OblaLio.INominalBody subject) => default;
+        public static MidSurfaceAspect GetAspect(OblaLio.INominalBody subject) => default;
     }
     public partial class MixedModeler
     {
@@ -546,8 +546,8 @@ namespace OblaLio.Api.V232
     }
     public partial class ModelerFileSaveOptions
     {
-        public ModelerFileSaveOptions(object a0) { }
-        public ModelerFileSaveOptions(object a0, int majorVersion, int minorVersion, int pointVersion) { }
+        public ModelerFileSaveOptions(bool a0) { }
+        public ModelerFileSaveOptions(bool a0, int majorVersion, int minorVersion, int pointVersion) { }
     }
     public partial class ModelerStatus
     {
@@ -556,7 +556,7 @@ namespace OblaLio.Api.V232
     public partial class Moniker<T>
     {
         public static dynamic GetMoniker(object a0) => default;
-        public static OblaLio.IMoniker Unwrap(string a0, OblaLio.Api.V232.Moniker<T> a1) => default;
+        public static OblaLio.IMoniker Unwrap(string a0, Moniker<T> a1) => default;
     }
     public static partial class NameHelper
     {
@@ -569,7 +569,7 @@ namespace OblaLio.Api.V232
     }
     public static partial class NominalHelper
     {
-        public static bool IsLocked(OblaLio.INominalBody b) => default;
+        public static bool IsLocked(OblaLio.INominalBody a0) => default;
     }
     public static partial class NominalPathHelper
     {
@@ -577,7 +577,7 @@ namespace OblaLio.Api.V232
     }
     public static partial class NoteGeneral
     {
-        public static object Unwrap(string a0, OblaLio.Api.V232.INote note) => default;
+        public static object Unwrap(string a0, INote note) => default;
     }
     public partial class OffsetBodyFacesOptions
     {
@@ -593,12 +593,12 @@ namespace OblaLio.Api.V232
     }
     public static partial class PartGeneral
     {
-        public static object Unwrap(string a0, OblaLio.Api.V232.IPart part) => default;
+        public static object Unwrap(string a0, IPart part) => default;
         public static object Wrap(object a0) => default;
     }
     public partial class PolylineOptions
     {
-        public static OblaLio.Api.V232.PolylineOptions Default { get; set; }
+        public static PolylineOptions Default { get; set; }
     }
     public partial class Profile
     {
@@ -606,7 +606,7 @@ namespace OblaLio.Api.V232
     }
     public partial class ProjectionOptions
     {
-        public static OblaLio.Api.V232.ProjectionOptions Default { get; set; }
+        public static ProjectionOptions Default { get; set; }
     }
     public partial class RawFormTemplate
     {
@@ -645,7 +645,7 @@ namespace OblaLio.Api.V232
     }
     public partial class SelectedGroupChangedEventArgs
     {
-        public SelectedGroupChangedEventArgs(List<OblaLio.Api.V232.Group> items) { }
+        public SelectedGroupChangedEventArgs(List<Group> items) { }
     }
     public partial class StatusQueue
     {
@@ -653,7 +653,7 @@ namespace OblaLio.Api.V232
     }
     public partial class SurfaceEvaluation
     {
-        public SurfaceEvaluation(OblaLio.Api.V232.Geometry.Surface surface, object a1) { }
+        public SurfaceEvaluation(Geometry.Surface surface, object a1) { }
         public dynamic Param { get; set; }
         public dynamic Point { get; set; }
     }
@@ -663,20 +663,20 @@ namespace OblaLio.Api.V232
     }
     public partial class TessellationOptions2
     {
-        public OblaLio.Api.V232.Modeler.TessellationOptions BodyOptions() => default;
-        public dynamic FaceOptions { get; set; }
+        public Modeler.TessellationOptions BodyOptions() => default;
+        public IDictionary<Modeler.Face, Modeler.TessellationOptions> FaceOptions { get; set; } = new Dictionary<Modeler.Face, Modeler.TessellationOptions>();
         public object IgnoreBody { get; set; }
-        public dynamic TargetBody { get; set; }
+        public Modeler.Body TargetBody { get; set; }
     }
     public partial class Tool
     {
-        public static bool OnMouseDown(object a0, OblaLio.Api.V232.Geometry.Line a1, object a2) => default;
-        public static bool OnMouseMove(object a0, OblaLio.Api.V232.Geometry.Line a1, object a2) => default;
-        public static bool OnMouseUp(object a0, OblaLio.Api.V232.Geometry.Line a1, object a2) => default;
+        public static bool OnMouseDown(object a0, Geometry.Line a1, object a2) => default;
+        public static bool OnMouseMove(object a0, Geometry.Line a1, object a2) => default;
+        public static bool OnMouseUp(object a0, Geometry.Line a1, object a2) => default;
     }
     public partial class ToolSupport
     {
-        public ToolSupport(OblaLio.Api.V232.Tool tool, OblaLio.Api.V232.InnerTool innerTool) { }
+        public ToolSupport(Tool tool, InnerTool innerTool) { }
         protected bool MethodIsOverridden(string a0) => default;
         protected object ToContext(object a0) => default;
     }
@@ -697,39 +697,39 @@ namespace OblaLio.Api.V232
     }
     public partial class Units
     {
-        public static OblaLio.Api.V232.IObjectUnits Unwrap(string a0, OblaLio.Api.V232.Units sourceUnits) => default;
+        public static IObjectUnits Unwrap(string a0, Units sourceUnits) => default;
     }
     public partial class UnsupportedDesignBodyMethodsStatic
     {
-        public List<List<OblaLio.Api.V232.DesignFace>> FindBoltHoles(OblaLio.Api.V232.DesignBody body, double maxRadiusCutoff, double fitError) => default;
-        public List<List<OblaLio.Api.V232.DesignFace>> FindLogos(object a0, double minHeight, double maxHeight, double maxFilletRadioAsSharp, double fitError) => default;
-        public OblaLio.Api.V232.Unsupported.Internal.ChangeStateToken GetChangeState(OblaLio.Api.V232.DesignBody desBody) => default;
-        public OblaLio.Api.V232.Modeler.FaceTessellation GetTessellation(OblaLio.Api.V232.DesignFace desFace) => default;
-        public ICollection<OblaLio.Api.V232.Geometry.ITrimmedCurve> GetUVCurves(OblaLio.Api.V232.DesignFace desFace, bool u, double param) => default;
-        public bool IsVisible(OblaLio.Api.V232.DesignBody body, OblaLio.Api.V232.Window inWindow) => default;
-        public void MoveToNewPart(OblaLio.Api.V232.IPart part, object a1) { }
+        public List<List<DesignFace>> FindBoltHoles(DesignBody body, double maxRadiusCutoff, double fitError) => new List<List<DesignFace>>();
+        public List<List<DesignFace>> FindLogos(object a0, double minHeight, double maxHeight, double maxFilletRadioAsSharp, double fitError) => new List<List<DesignFace>>();
+        public Unsupported.Internal.ChangeStateToken GetChangeState(DesignBody desBody) => default;
+        public Modeler.FaceTessellation GetTessellation(DesignFace desFace) => default;
+        public ICollection<Geometry.ITrimmedCurve> GetUVCurves(DesignFace desFace, bool u, double param) => new List<Geometry.ITrimmedCurve>();
+        public bool IsVisible(DesignBody body, Window inWindow) => default;
+        public void MoveToNewPart(IPart part, object a1) { }
         public bool OffsetEdges(object a0, double distance) => default;
         public bool OffsetEdges(object a0, double distance, bool naturalExtension) => default;
-        public void SetTessellationQuality(OblaLio.Api.V232.DesignBody body, object a1) { }
+        public void SetTessellationQuality(DesignBody body, object a1) { }
         public dynamic SweepWithGuide(object profile, object path, object guide, bool a3) => default;
-        public bool TryGetTransformChange(OblaLio.Api.V232.DesignBody desBody, OblaLio.Api.V232.Unsupported.Internal.ChangeStateToken sinceState, out OblaLio.Api.V232.Geometry.Matrix a2) { a2 = default; return default; }
-        public bool TryMergeEdge(OblaLio.Api.V232.Modeler.Edge edge, OblaLio.Api.V232.Modeler.Tracker tracker) => default;
-        public bool UnstitchNonmanifoldEdge(OblaLio.Api.V232.DesignEdge desEdge) => default;
-        public OblaLio.Api.V232.Modeler.Edge UnstitchNonmanifoldEdge(OblaLio.Api.V232.Modeler.Edge edge, OblaLio.Api.V232.Modeler.Tracker tracker) => default;
+        public bool TryGetTransformChange(DesignBody desBody, Unsupported.Internal.ChangeStateToken sinceState, out Geometry.Matrix a2) { a2 = default; return default; }
+        public bool TryMergeEdge(Modeler.Edge edge, Modeler.Tracker tracker) => default;
+        public bool UnstitchNonmanifoldEdge(DesignEdge desEdge) => default;
+        public Modeler.Edge UnstitchNonmanifoldEdge(Modeler.Edge edge, Modeler.Tracker tracker) => default;
     }
     public static partial class VisibilityHelper
     {
-        public static bool? GetVisible(object a0, OblaLio.Api.V232.IAppearanceContext context) => default;
-        public static bool IsVisible(object a0, OblaLio.Api.V232.IAppearanceContext context) => default;
-        public static void SetVisible(object a0, OblaLio.Api.V232.IAppearanceContext context, bool? visible) { }
+        public static bool? GetVisible(object a0, IAppearanceContext context) => default;
+        public static bool IsVisible(object a0, IAppearanceContext context) => default;
+        public static void SetVisible(object a0, IAppearanceContext context, bool? visible) { }
     }
     public partial class VolumeExtractionAspect
     {
-        public static OblaLio.Api.V232.VolumeExtractionAspect GetAspect(OblaLio.INominalBody subject) => default;
+        public static VolumeExtractionAspect GetAspect(OblaLio.INominalBody subject) => default;
     }
     public partial class Window
     {
-        public OblaLio.Api.V232.Graphic Rendering { get; set; }
+        public Graphic Rendering { get; set; }
     }
     public partial class WrapperAttribute
     {
@@ -749,7 +749,7 @@ namespace OblaLio.Api.V232.Geometry
 {
     public partial class Box
     {
-        public OblaLio.Api.V232.Geometry.Point Center { get; set; }
+        public Point Center { get; set; }
         public static dynamic Empty { get; set; }
         public bool IsEmpty { get; set; }
         public static Box Wrap(object a0) => WrapperRegistry.Wrap(a0) as Box;
@@ -759,8 +759,7 @@ namespace OblaLio.Api.V232.Geometry
         public static object Empty { get; set; }
         public bool HasValue { get; set; }
         public static object Unwrap(string a0, BoxUV a1) => WrapperHelper.Unwrap((object)a1, a0);
-        public OblaLio.Api.V232.Geometry.BoxUV Value { get; set; }
-        public static object Wrap() => default;
+        public BoxUV Value { get; set; }
         public static BoxUV Wrap(object a0) => WrapperRegistry.Wrap(a0) as BoxUV;
     }
     public partial class CurveEvaluation
@@ -777,13 +776,13 @@ namespace OblaLio.Api.V232.Geometry
         dynamic global::OblaLio.Api.V232.Geometry.ITrimmedCurve.GetBoundingBox(OblaLio.Api.V232.Geometry.Matrix a0) {  return default; }
         dynamic global::OblaLio.Api.V232.Geometry.ITrimmedCurve.GetBoundingBox(OblaLio.Api.V232.Geometry.Matrix a0, bool a1) {  return default; }
         object global::OblaLio.Api.V232.Geometry.ITrimmedCurve.StartPoint { get => default; set { } }
-        public CurveSegment(OblaLio.Api.V232.Geometry.ITrimmedCurve segment, OblaLio.Api.V232.Geometry.Matrix trans) { }
+        public CurveSegment(ITrimmedCurve segment, Matrix trans) { }
         public static object Create(dynamic a0, object a1) => default;
     }
     public partial class Direction
     {
         public Direction(object a0, object a1, object a2) { }
-        public static OblaLio.Api.V232.Geometry.Direction Create(object a0, object a1, object a2) => default;
+        public static Direction Create(object a0, object a1, object a2) => default;
         public static OblaLio.Geometry.Direction Unwrap(string a0, Direction a1) => WrapperHelper.Unwrap((object)a1, a0);
         public double X { get; set; }
         public double Y { get; set; }
@@ -795,7 +794,7 @@ namespace OblaLio.Api.V232.Geometry
     }
     public partial interface IHasCollisionData
     {
-        OblaLio.Api.V232.Geometry.ITrimmedSpace TransformedData { get; set; }
+        ITrimmedSpace TransformedData { get; set; }
     }
     public partial interface ITrimmedCurve
     {
@@ -803,13 +802,13 @@ namespace OblaLio.Api.V232.Geometry
         object EndPoint { get; set; }
         object EvalProportion(object a0);
         object Geometry { get; set; }
-        dynamic GetBoundingBox(OblaLio.Api.V232.Geometry.Matrix a0);
-        dynamic GetBoundingBox(OblaLio.Api.V232.Geometry.Matrix a0, bool a1);
+        dynamic GetBoundingBox(Matrix a0);
+        dynamic GetBoundingBox(Matrix a0, bool a1);
         object StartPoint { get; set; }
     }
     public partial class Line
     {
-        public static object Unwrap(string a0, OblaLio.Api.V232.Geometry.Line a1) => default;
+        public static object Unwrap(string a0, Line a1) => default;
         public static Line Wrap(object a0) => WrapperRegistry.Wrap(a0) as Line;
     }
     public partial class Matrix
@@ -817,7 +816,7 @@ namespace OblaLio.Api.V232.Geometry
         public static object CreateMirror(object a0) => default;
         public static object CreateRotationAboutAxis(object a0, object a1) => default;
         public static object CreateTransformToFrame(object a0) => default;
-        public static OblaLio.Api.V232.Geometry.Matrix Identity { get; set; }
+        public static Matrix Identity { get; set; }
         public object Inverse { get; set; }
         public bool IsIdentity { get; set; }
         public static dynamic Unwrap(string a0, Matrix a1) => WrapperHelper.Unwrap((object)a1, a0);
@@ -826,7 +825,7 @@ namespace OblaLio.Api.V232.Geometry
     public partial class Plane
     {
         public dynamic Frame { get; set; }
-        public static OblaLio.Api.V232.Geometry.Plane PlaneXY { get; set; }
+        public static Plane PlaneXY { get; set; }
         public static object Unwrap(object a0) => default;
         public static object Unwrap(string a0, Plane a1) => WrapperHelper.Unwrap((object)a1, a0);
         public static List<object> Unwrap(string a0, IEnumerable<Plane> a1) => System.Linq.Enumerable.ToList(System.Linq.Enumerable.Select(a1, w => (object)WrapperHelper.Unwrap((object)w, a0)));
@@ -834,13 +833,13 @@ namespace OblaLio.Api.V232.Geometry
     }
     public partial struct Point
     {
-        public static dynamic Unwrap(string a0, ICollection<OblaLio.Api.V232.Geometry.Point> a1) => default;
-        public static OblaLio.Api.V232.Geometry.Point Wrap(OblaLio.Geometry.Point3D a0) => default;
+        public static dynamic Unwrap(string a0, ICollection<Point> a1) => default;
+        public static Point Wrap(OblaLio.Geometry.Point3D a0) => default;
     }
     public partial class PointUV
     {
-        public static OblaLio.Api.V232.Geometry.PointUV Create(object a0, object a1) => default;
-        public static OblaLio.Api.V232.Geometry.PointUV Origin { get; set; }
+        public static PointUV Create(object a0, object a1) => default;
+        public static PointUV Origin { get; set; }
         public static PointUV Wrap(object a0) => WrapperRegistry.Wrap(a0) as PointUV;
     }
     public partial class Surface
@@ -849,7 +848,7 @@ namespace OblaLio.Api.V232.Geometry
     }
     public partial class TransformedData<T>
     {
-        public dynamic Data { get; set; }
+        public OblaLio.Modeler.IBodyWithFacesInternal Data { get; set; }
         public object Transform { get; set; }
     }
     public partial class TrimmedCurve
@@ -861,19 +860,19 @@ namespace OblaLio.Api.V232.Modeler
 {
     public partial class Body
     {
-        public OblaLio.Api.V232.Modeler.Body Copy() => default;
+        public Body Copy() => default;
         public dynamic Faces { get; set; }
         public static System.Exception FacesFromWrongBody { get; set; }
-        public IDictionary<OblaLio.Api.V232.Modeler.Face, OblaLio.Api.V232.Modeler.FaceTessellation> GetTessellation(ICollection<OblaLio.Api.V232.Modeler.Face> faces, OblaLio.Api.V232.Modeler.TessellationOptions a1) => default;
+        public IDictionary<Face, FaceTessellation> GetTessellation(ICollection<Face> faces, TessellationOptions a1) => new Dictionary<Face, FaceTessellation>();
         public static System.Exception InconsistentBodies { get; set; }
         public OblaLio.Api.V232.Geometry.Point ProjectPoint(OblaLio.Api.V232.Geometry.Point a0) => default;
         public void Transform(object a0) { }
-        public ICollection<OblaLio.Api.V232.Geometry.ITrimmedCurve> WrapPlanarCurves(ICollection<OblaLio.Api.V232.Geometry.ITrimmedCurve> trimmedCurves, OblaLio.Api.V232.Geometry.Point sourcePoint, OblaLio.Api.V232.Geometry.Point endPoint, OblaLio.Api.V232.ProjectionOptions a3, OblaLio.Api.V232.Geometry.Plane plane) => default;
-        public ICollection<OblaLio.Api.V232.Geometry.ITrimmedCurve> WrapPlanarCurvesParallel(ICollection<OblaLio.Api.V232.Geometry.ITrimmedCurve> trimmedCurves, OblaLio.Api.V232.Geometry.Point sourcePoint, OblaLio.Api.V232.Geometry.Point endPoint, OblaLio.Api.V232.ProjectionOptions a3, int numThreads, bool a5, OblaLio.Api.V232.Geometry.Plane plane) => default;
+        public ICollection<OblaLio.Api.V232.Geometry.ITrimmedCurve> WrapPlanarCurves(ICollection<OblaLio.Api.V232.Geometry.ITrimmedCurve> trimmedCurves, OblaLio.Api.V232.Geometry.Point sourcePoint, OblaLio.Api.V232.Geometry.Point endPoint, OblaLio.Api.V232.ProjectionOptions a3, OblaLio.Api.V232.Geometry.Plane plane) => new List<OblaLio.Api.V232.Geometry.ITrimmedCurve>();
+        public ICollection<OblaLio.Api.V232.Geometry.ITrimmedCurve> WrapPlanarCurvesParallel(ICollection<OblaLio.Api.V232.Geometry.ITrimmedCurve> trimmedCurves, OblaLio.Api.V232.Geometry.Point sourcePoint, OblaLio.Api.V232.Geometry.Point endPoint, OblaLio.Api.V232.ProjectionOptions a3, int numThreads, bool a5, OblaLio.Api.V232.Geometry.Plane plane) => new List<OblaLio.Api.V232.Geometry.ITrimmedCurve>();
     }
     public partial class BodySaveFormat
     {
-        public static dynamic Binary { get; set; }
+        public static BodySaveFormat Binary { get; set; }
     }
     public partial class BooleanException
     {
@@ -881,9 +880,9 @@ namespace OblaLio.Api.V232.Modeler
     }
     public partial class CheckMessage
     {
-        public CheckMessage(List<OblaLio.Modeler.ITopology> iEntityList, object a1, object a2, object a3) { }
+        public CheckMessage(List<OblaLio.Modeler.ITopology> entityList, object a1, object a2, object a3) { }
         public object MessageId { get; set; }
-        public dynamic ModelerEntities { get; set; }
+        public ICollection<Topology> ModelerEntities { get; set; } = new List<Topology>();
         public object ModelerMessage { get; set; }
         public object ScalarValue { get; set; }
         public object Type { get; set; }
@@ -898,7 +897,7 @@ namespace OblaLio.Api.V232.Modeler
         public dynamic EndPoint { get; set; }
         public dynamic EndVertex { get; set; }
         public dynamic Geometry { get; set; }
-        public dynamic IsReversed { get; set; }
+        public bool IsReversed { get; set; }
         public dynamic StartPoint { get; set; }
         public dynamic StartVertex { get; set; }
     }
@@ -913,11 +912,11 @@ namespace OblaLio.Api.V232.Modeler
     }
     public partial class TessellationOptions
     {
-        public static OblaLio.Api.V232.Modeler.TessellationOptions Default { get; set; }
+        public static TessellationOptions Default { get; set; }
     }
     public partial class TessellationOptionsHelper
     {
-        public static OblaLio.Geometry.TessellationInfo ToInternal(OblaLio.Api.V232.Modeler.TessellationOptions a0) => default;
+        public static OblaLio.Geometry.TessellationInfo ToInternal(TessellationOptions a0) => default;
     }
     public partial class Topology
     {
@@ -937,9 +936,9 @@ namespace OblaLio.BlockModeler
 {
     public partial interface IHexaBlocking
     {
-        dynamic GetMinElementQuality();
-        dynamic GetNumElements();
-        dynamic GetNumMeshNodes();
+        double GetMinElementQuality();
+        int GetNumElements();
+        int GetNumMeshNodes();
         bool GetPreMeshInfo();
     }
 }
@@ -969,7 +968,7 @@ namespace OblaLio.Commands
     public partial class BlockingHelper
     {
         public static OblaLio.Api.V232.IBlocking[] GetBlockings(OblaLio.Document internalDoc, bool a1) => default;
-        public static void countBlockingVolumes(OblaLio.Api.V232.IBlocking it, ref int a1, ref int a2, ref int a3) { }
+        public static void countBlockingVolumes(OblaLio.Api.V232.IBlocking a0, ref int a1, ref int a2, ref int a3) { }
     }
     public partial class FindFixHelper
     {
@@ -1017,7 +1016,7 @@ namespace OblaLio.Geometry
     public partial class Direction
     {
         public Direction(double a0, double a1, double a2) { }
-        public static dynamic Cross(object a0, object a1) => default;
+        public static Vector Cross(object a0, object a1) => default;
     }
     public partial interface IHasSurface
     {
@@ -1027,11 +1026,11 @@ namespace OblaLio.Geometry
     {
         object DirZ { get; set; }
         dynamic Frame { get; set; }
-        dynamic ProjectPoint(object a0);
+        ParamPoint ProjectPoint(object a0);
     }
     public partial interface IScalable
     {
-        object Scale(OblaLio.Geometry.NonUniformScale a0);
+        object Scale(NonUniformScale a0);
     }
     public partial interface ISurfaceCurveIntPoint
     {
@@ -1040,7 +1039,7 @@ namespace OblaLio.Geometry
     }
     public partial interface ITransformable
     {
-        void Transform(dynamic a0);
+        void Transform(Matrix a0);
     }
     public partial interface ITrimmedCurve
     {
@@ -1054,25 +1053,25 @@ namespace OblaLio.Geometry
     }
     public partial interface ITrimmedSurface
     {
-        dynamic IntersectCurve(OblaLio.Geometry.ITrimmedCurve trimmedCurve);
-        dynamic IntersectCurves(IList<OblaLio.Geometry.ITrimmedCurve> trimmedCurves);
+        dynamic IntersectCurve(ITrimmedCurve trimmedCurve);
+        dynamic IntersectCurves(IList<ITrimmedCurve> trimmedCurves);
         object Surface { get; set; }
     }
     public partial class Matrix
     {
         public static object CreateMirror(object a0) => default;
         public static object CreateRotationAboutAxis(object a0, double angle) => default;
-        public static dynamic CreateTransformToFrame(OblaLio.Geometry.IFrame sectionFrame) => default;
+        public static dynamic CreateTransformToFrame(IFrame sectionFrame) => default;
         public static object CreateTranslation(object a0) => default;
-        public static OblaLio.Geometry.Matrix Identity { get; set; }
+        public static Matrix Identity { get; set; }
     }
     public partial class NonUniformScale
     {
-        public NonUniformScale(object a0, OblaLio.Geometry.Vector a1) { }
+        public NonUniformScale(object a0, Vector a1) { }
     }
     public partial class ParamPoint
     {
-        public ParamPoint(object a0, double param) { }
+        public ParamPoint(ITrimmedCurve a0, double param) { }
     }
     public partial class Point3D
     {
@@ -1091,17 +1090,17 @@ namespace OblaLio.Geometry
     }
     public partial class TrimHelper
     {
-        public static object IntersectCurves(OblaLio.Geometry.ITrimmedCurve segmentA, OblaLio.Geometry.ITrimmedCurve segmentB) => default;
-        public static bool RemoveCurveSegment(object a0, object a1, object a2, out IList<OblaLio.Geometry.ITrimmedCurve> a3, out OblaLio.Geometry.ITrimmedCurve a4, out ICollection<int> a5, out System.Collections.Generic.ICollection<int> a6) { a3 = default; a4 = default; a5 = default; a6 = default; return default; }
+        public static object IntersectCurves(ITrimmedCurve segmentA, ITrimmedCurve segmentB) => default;
+        public static bool RemoveCurveSegment(object a0, object a1, object a2, out IList<ITrimmedCurve> a3, out ITrimmedCurve a4, out ICollection<int> a5, out System.Collections.Generic.ICollection<int> a6) { a3 = default; a4 = default; a5 = default; a6 = default; return default; }
     }
     public partial class TrimmedCurve
     {
-        public static bool AreCoincident(OblaLio.Geometry.ITrimmedCurve segment, OblaLio.Geometry.ITrimmedCurve other) => default;
-        public static OblaLio.Geometry.ITrimmedCurve Copy(OblaLio.Geometry.ITrimmedCurve segment) => default;
-        public static OblaLio.Geometry.ITrimmedCurve Create(OblaLio.Geometry.ICurve a0) => default;
-        public static OblaLio.Geometry.ITrimmedCurve Create(object a0, object a1) => default;
-        public static bool IsPlanarSet(ICollection<OblaLio.Geometry.ITrimmedCurve> a0, out Geometry.IPlane a1) { a1 = default; return default; }
-        public static bool IsPlanarTrimmedCurve(OblaLio.Geometry.ITrimmedCurve segment, out dynamic a1) { a1 = default; return default; }
+        public static bool AreCoincident(ITrimmedCurve segment, ITrimmedCurve other) => default;
+        public static ITrimmedCurve Copy(ITrimmedCurve segment) => default;
+        public static ITrimmedCurve Create(ICurve a0) => default;
+        public static ITrimmedCurve Create(object a0, object a1) => default;
+        public static bool IsPlanarSet(ICollection<ITrimmedCurve> a0, out Geometry.IPlane a1) { a1 = default; return default; }
+        public static bool IsPlanarTrimmedCurve(ITrimmedCurve segment, out dynamic a1) { a1 = default; return default; }
     }
     public partial class Vector
     {
@@ -1113,8 +1112,8 @@ namespace OblaLio.Modeler
 {
     public partial class AttributeType
     {
-        public static OblaLio.Modeler.AttributeType MelmedexName { get; set; }
-        public static OblaLio.Modeler.AttributeType PName { get; set; }
+        public static AttributeType MelmedexName { get; set; }
+        public static AttributeType PName { get; set; }
     }
     public partial class BasicMoniker
     {
@@ -1122,8 +1121,8 @@ namespace OblaLio.Modeler
     }
     public partial class BooleanFailure
     {
-        public static OblaLio.Modeler.BooleanFailure FreeEdges { get; set; }
-        public static OblaLio.Modeler.BooleanFailure NotManifold { get; set; }
+        public static BooleanFailure FreeEdges { get; set; }
+        public static BooleanFailure NotManifold { get; set; }
     }
     public partial class BufferedTrackerBlock
     {
@@ -1153,19 +1152,19 @@ namespace OblaLio.Modeler
     }
     public partial interface IBodyWithEdgesInternal
     {
-        dynamic Edges { get; set; }
+        ICollection<IEdge> Edges { get; set; }
     }
     public partial interface IBodyWithFacesInternal
     {
-        bool Extend(ICollection<OblaLio.Modeler.IEdge> a0, double distance, OblaLio.Modeler.SheetExtendOptions extendOptions, object a3, OblaLio.Api.V232.EdgeModificationTracker tracker);
-        ICollection<OblaLio.Modeler.IFace> Faces { get; set; }
-        object GetCollisionType(dynamic a0, object a1, object a2);
-        dynamic SelectGeometry(object a0, ICollection<OblaLio.Modeler.IFace> a1, double maxDistance, bool a3);
-        object SelectGeometry(OblaLio.Geometry.Direction dir, double rayRadius, dynamic a2, ICollection<OblaLio.Modeler.IFace> internalFaces, bool tightTolerance, double maxDistance, bool a6);
+        bool Extend(ICollection<IEdge> a0, double distance, SheetExtendOptions extendOptions, object a3, OblaLio.Api.V232.EdgeModificationTracker tracker);
+        ICollection<IFace> Faces { get; set; }
+        CollisionType GetCollisionType(IBodyWithFacesInternal a0, object a1, object a2);
+        dynamic SelectGeometry(object a0, ICollection<IFace> a1, double maxDistance, bool a3);
+        object SelectGeometry(OblaLio.Geometry.Direction dir, double rayRadius, dynamic a2, ICollection<IFace> internalFaces, bool tightTolerance, double maxDistance, bool a6);
     }
     public partial interface IHasAttributes
     {
-        string GetAttribute(OblaLio.Modeler.AttributeType a0);
+        string GetAttribute(AttributeType a0);
     }
     public partial interface IModelerContainerReport
     {
@@ -1181,11 +1180,11 @@ namespace OblaLio.Modeler
     }
     public partial interface IModelerDebug
     {
-        OblaLio.Modeler.IModelerReport GetStatus();
+        IModelerReport GetStatus();
     }
     public partial interface IModelerReport
     {
-        dynamic ContainerReports { get; set; }
+        ICollection<IModelerContainerReport> ContainerReports { get; set; }
         int CurrentAvailableMemory { get; set; }
         int CurrentFreeMemory { get; set; }
         string DumpDetailedReport();
@@ -1193,21 +1192,21 @@ namespace OblaLio.Modeler
     }
     public partial interface ISelectedEdge
     {
-        OblaLio.Modeler.IEdge Edge { get; set; }
+        IEdge Edge { get; set; }
     }
     public partial interface ISelectedFace
     {
-        OblaLio.Modeler.IFace Face { get; set; }
+        IFace Face { get; set; }
         dynamic UV { get; set; }
     }
     public partial interface ISolidBody
     {
-        ICollection<OblaLio.Modeler.IFace> BlendFaces(List<OblaLio.Modeler.IFace> left, List<OblaLio.Modeler.IFace> right, double radius, OblaLio.Api.V232.EdgeConvexity convex, OblaLio.Geometry.Point3D iRefPoint, OblaLio.Api.V232.BodyTracker tracker);
-        OblaLio.Modeler.IBody Body { get; set; }
-        void DeleteMergeableEdges(dynamic a0, OblaLio.Api.V232.BodyTracker bt);
-        void DeleteMergeableVertices(object a0, OblaLio.Api.V232.BodyTracker bt);
+        ICollection<IFace> BlendFaces(List<IFace> left, List<IFace> right, double radius, OblaLio.Api.V232.EdgeConvexity convex, OblaLio.Geometry.Point3D refPoint, OblaLio.Api.V232.BodyTracker tracker);
+        IBody Body { get; set; }
+        void DeleteMergeableEdges(ICollection<IEdge> a0, OblaLio.Api.V232.BodyTracker a1);
+        void DeleteMergeableVertices(object a0, OblaLio.Api.V232.BodyTracker a1);
         void Dispose();
-        dynamic Edges { get; set; }
+        ICollection<IEdge> Edges { get; set; }
         dynamic Faces { get; set; }
         bool IsDeleted { get; set; }
         bool IsManifold { get; set; }
@@ -1215,7 +1214,7 @@ namespace OblaLio.Modeler
     }
     public partial interface ISolidBodyInternal
     {
-        OblaLio.Modeler.ISolidBody CopyFaces(object a0, object a1);
+        ISolidBody CopyFaces(object a0, object a1);
     }
     public partial class KnitOptions
     {
@@ -1225,8 +1224,8 @@ namespace OblaLio.Modeler
     }
     public partial class LoftTracker
     {
-        public dynamic LoftFaceToProfileEdges { get; set; }
-        public dynamic ProfileEdgeToLoftEdges { get; set; }
+        public IDictionary<IFace, HashSet<OblaLio.Geometry.ITrimmedCurve>> LoftFaceToProfileEdges { get; set; } = new Dictionary<IFace, HashSet<OblaLio.Geometry.ITrimmedCurve>>();
+        public IDictionary<OblaLio.Geometry.ITrimmedCurve, HashSet<IEdge>> ProfileEdgeToLoftEdges { get; set; } = new Dictionary<OblaLio.Geometry.ITrimmedCurve, HashSet<IEdge>>();
     }
     public partial class MixedModeler
     {
@@ -1234,15 +1233,15 @@ namespace OblaLio.Modeler
     }
     public partial class OffsetCurveGapType
     {
-        public static OblaLio.Modeler.OffsetCurveGapType LinearExtension { get; set; }
-        public static OblaLio.Modeler.OffsetCurveGapType NaturalExtension { get; set; }
-        public static OblaLio.Modeler.OffsetCurveGapType Round { get; set; }
+        public static OffsetCurveGapType LinearExtension { get; set; }
+        public static OffsetCurveGapType NaturalExtension { get; set; }
+        public static OffsetCurveGapType Round { get; set; }
     }
     public partial class OffsetHelper
     {
-        public static ICollection<OblaLio.Geometry.ITrimmedCurve> Offset(OblaLio.Geometry.ITrimmedCurve segment, double distance, OblaLio.Geometry.IPlane plane) => default;
-        public static ICollection<OblaLio.Geometry.ITrimmedCurve> OffsetCurves(List<OblaLio.Geometry.ITrimmedCurve> list, OblaLio.Geometry.ITrimmedCurve segment, OblaLio.Geometry.ParamPoint po, OblaLio.Geometry.IPlane plane, OblaLio.Modeler.OffsetCurveGapType mode) => default;
-        public static ICollection<OblaLio.Geometry.ITrimmedCurve> OffsetCurves(object a0, object a1, object a2, object a3, object a4, object a5) => default;
+        public static ICollection<OblaLio.Geometry.ITrimmedCurve> Offset(OblaLio.Geometry.ITrimmedCurve segment, double distance, OblaLio.Geometry.IPlane plane) => new List<OblaLio.Geometry.ITrimmedCurve>();
+        public static ICollection<OblaLio.Geometry.ITrimmedCurve> OffsetCurves(List<OblaLio.Geometry.ITrimmedCurve> list, OblaLio.Geometry.ITrimmedCurve segment, OblaLio.Geometry.ParamPoint a2, OblaLio.Geometry.IPlane plane, OffsetCurveGapType mode) => new List<OblaLio.Geometry.ITrimmedCurve>();
+        public static ICollection<OblaLio.Geometry.ITrimmedCurve> OffsetCurves(object a0, object a1, object a2, object a3, object a4, object a5) => new List<OblaLio.Geometry.ITrimmedCurve>();
     }
     public partial class ProjectionHelper
     {
@@ -1262,7 +1261,7 @@ namespace OblaLio.Modeler
     }
     public partial class SplitOpenTarget
     {
-        public static bool Split(OblaLio.Modeler.ISolidBody a0, ICollection<OblaLio.Modeler.ISolidBody> a1, List<object> a2, bool extendIntersections) => default;
+        public static bool Split(ISolidBody a0, ICollection<ISolidBody> a1, List<object> a2, bool extendIntersections) => default;
     }
 }
 
@@ -1270,8 +1269,8 @@ namespace OblaLio.Numeric
 {
     public partial class AngleFactor
     {
-        public static OblaLio.Numeric.AngleFactor Degrees { get; set; }
-        public static OblaLio.Numeric.AngleFactor Radians { get; set; }
+        public static AngleFactor Degrees { get; set; }
+        public static AngleFactor Radians { get; set; }
     }
     public partial interface IUnits
     {
@@ -1282,15 +1281,15 @@ namespace OblaLio.Numeric
     }
     public partial class LengthProperties
     {
-        public static object GetSymbol(OblaLio.Numeric.LengthType lengthType) => default;
+        public static object GetSymbol(LengthType lengthType) => default;
     }
     public partial class Units
     {
-        public OblaLio.Numeric.AngleFactor AngleFactor { get; set; }
-        public OblaLio.Api.V232.ExtensibleEnum<OblaLio.Numeric.AngularUnits> AngularUnits { get; set; }
+        public AngleFactor AngleFactor { get; set; }
+        public OblaLio.Api.V232.ExtensibleEnum<AngularUnits> AngularUnits { get; set; }
         public bool IsMetric { get; set; }
         public dynamic LengthProperties { get; set; }
-        public OblaLio.Api.V232.ExtensibleEnum<OblaLio.Numeric.MassType> MassType { get; set; }
+        public OblaLio.Api.V232.ExtensibleEnum<MassType> MassType { get; set; }
     }
 }
 
@@ -1342,11 +1341,11 @@ namespace OblaLio.UICommands
         public string CommandName { get; set; }
         public string Comment { get; set; }
         public string HelpId { get; set; }
-        public void OnInitialize(OblaLio.UICommands.UICommand uiCommand, System.EventArgs a1) { }
+        public void OnInitialize(UICommand uiCommand, System.EventArgs a1) { }
     }
     public partial class UICommandHelper
     {
-        public static ICollection<string> GetComponentTypes(OblaLio.UICommands.UICommand a0) => default;
+        public static ICollection<string> GetComponentTypes(UICommand a0) => new List<string>();
     }
     public partial class UICommandManager
     {
@@ -1396,7 +1395,6 @@ namespace OblaLio.UserInterface
     }
     public partial class StandardHoleIdentifyHelper
     {
-        public static object IdentifyHoles() => default;
         public static object IdentifyHoles(OblaLio.INominalBody[] a0, object a1, object a2, object a3, object a4, object a5, object a6, object a7) => default;
     }
 }
