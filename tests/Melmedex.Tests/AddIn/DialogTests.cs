@@ -93,6 +93,27 @@ namespace Melmedex.Tests.AddIn
         }
 
         [Fact]
+        public void SensorLibCustomResolutionFollowsTheSamplesEntered()
+        {
+            Host.Open(Objects, "Origin");
+            int before = Host.Runs.Count;
+            Host.Run("Optics Multiphysics.SensorLib", form =>
+            {
+                Host.Get<RadioButton>(form, "Custom_radioButton").Checked = true;
+                Host.Get<TextBox>(form, "custom_sizeH_textBox_start").Text = "-100";
+                Host.Get<TextBox>(form, "custom_sizeH_textBox_end").Text = "200";
+                Host.Get<TextBox>(form, "custom_sizeV_textBox_start").Text = "-20";
+                Host.Get<TextBox>(form, "custom_sizeV_textBox_end").Text = "60";
+                Host.Get<TextBox>(form, "custom_sampleH_textBox").Text = "100";
+                Host.Get<TextBox>(form, "custom_sampleV_textbox").Text = "50";
+                Host.Click(form, "compute_button_Click");
+            });
+            ScriptRun run = RunOf(before);
+            Assert.Equal(new List<float> { -150, 150, -40, 40 }, (List<float>)run.Arguments["range"]);
+            Assert.Equal(new List<float> { 3, 1.6f }, (List<float>)run.Arguments["resolution"]);
+        }
+
+        [Fact]
         public void SensorLibPublicCentresTheCustomSize()
         {
             Host.Open(Objects, "Origin");
@@ -236,6 +257,33 @@ namespace Melmedex.Tests.AddIn
             Assert.EndsWith("ASMB_SCS_STK.scscript", run.Path);
             Assert.Equal(report, run.Arguments["STK_file"]);
             Assert.Equal("True", run.Arguments["Sun"]);
+        }
+
+        [Fact]
+        public void SunLoadChartsAReportWithOneFluxSource()
+        {
+            Host.Open(Objects);
+            string report = Input("SolarOnly.csv", "Time (EpSec),Sun Angle x (deg),Sun Angle y (deg),Sun Angle z (deg),Solar Flux (W/m^2)",
+                "0,1,2,3,1361", "60,1,2,3,1360");
+            int columns = 0;
+            Chart chart = null;
+            var messages = Host.Run("Optics Multiphysics.STKSunLoad", form =>
+            {
+                columns = Host.Get<DataGridView>(form, "dataGridView2").ColumnCount;
+                chart = Host.Get<Chart>(form, "chart1");
+            }, null, report);
+            Assert.Empty(messages);
+            Assert.Equal(2, columns);
+            Assert.Equal(2, chart.Series["Solar Flux (W/m^2)"].Points.Count);
+        }
+
+        [Fact]
+        public void SunLoadRefusesAReportWithoutTime()
+        {
+            Host.Open(Objects);
+            string report = Input("NoTime.csv", "Sun Angle x (deg),Sun Angle y (deg),Sun Angle z (deg),Solar Flux (W/m^2)", "1,2,3,1361");
+            Assert.Equal(new[] { "ERR-06 :Error loading STK report file : Data format not supported" },
+                Host.Run("Optics Multiphysics.STKSunLoad", null, null, report));
         }
 
         static void WriteLpf(string path)

@@ -15,7 +15,7 @@ namespace Melmedex.Tests.AddIn
     /// Runs the add-in's commands as the host example does: the add-in loaded, a window open on a
     /// document, the command executed through the host's registry. While it runs, message boxes are
     /// read and closed, file and folder dialogs are answered in turn, and the command's own window is
-    /// handed to the test once it shows.
+    /// handed to the test once it shows. An exception in the window's handlers fails the run.
     /// </summary>
     static class Host
     {
@@ -103,14 +103,21 @@ namespace Melmedex.Tests.AddIn
                 act?.Invoke(window);
                 window.Close();
             };
+            // An exception in one of the window's handlers goes to the message loop, which only prints it.
+            Exception failed = null;
+            System.Threading.ThreadExceptionEventHandler fail = (sender, e) => failed = failed ?? e.Exception;
+            System.Windows.Forms.Application.ThreadException += fail;
             answering.Start();
             acting.Start();
             try
             {
                 Command.Execute(command, data);
+                if (failed != null)
+                    throw new TargetInvocationException(failed);
             }
             finally
             {
+                System.Windows.Forms.Application.ThreadException -= fail;
                 answering.Stop();
                 acting.Stop();
                 foreach (Form form in OpenForms().Where(f => !before.Contains(f)))

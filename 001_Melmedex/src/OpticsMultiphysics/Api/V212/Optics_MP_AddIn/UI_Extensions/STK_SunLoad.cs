@@ -181,16 +181,19 @@ namespace OpticsMultiphysics.Api.V212.Optics_MP_AddIn.UI_Extensions
                     {
                         MessageBox.Show("ERR-06 :Error loading STK report file : Data format not supported", "ASMB Solver", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         this.Close();
+                        return;
                     }
                     else if (header.Contains("Albedo Flux (W/m^2)") && !albedo_list.All(value => header.Contains(value)))
                     {
                         MessageBox.Show("ERR-06 :Error loading STK report file : Data format not supported", "ASMB Solver", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         this.Close();
+                        return;
                     }
                     else if (header.Contains("Infrared Flux (W/m^2)") && !Earth_list.All(value => header.Contains(value)))
                     {
                         MessageBox.Show("ERR-06 :Error loading STK report file : Data format not supported", "ASMB Solver", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         this.Close();
+                        return;
                     }
 
                     // Add heat fluxes
@@ -219,6 +222,7 @@ namespace OpticsMultiphysics.Api.V212.Optics_MP_AddIn.UI_Extensions
                 {
                     MessageBox.Show("ERR-06 :Error loading STK report file : Data format not supported", "ASMB Solver", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     this.Close();
+                    return;
                 }
 
 
@@ -409,34 +413,35 @@ namespace OpticsMultiphysics.Api.V212.Optics_MP_AddIn.UI_Extensions
                 }
             }
 
-            if (sun_check.Checked == false)
+            // Column 0 is time: a source that the report does not hold stays at 0 and has no series.
+            if (sun_column > 0 && sun_check.Checked == false)
             {
                 dataGridView2.Columns[sun_column].DefaultCellStyle.BackColor = System.Drawing.Color.DarkGray;
                 chart1.Series["Solar Flux (W/m^2)"].Enabled = false;
             }
-            else
+            else if (sun_column > 0)
             {
                 dataGridView2.Columns[sun_column].DefaultCellStyle.BackColor = System.Drawing.Color.White;
                 chart1.Series["Solar Flux (W/m^2)"].Enabled = true;
             }
 
-            if (albedo_check.Checked == false)
+            if (albedo_column > 0 && albedo_check.Checked == false)
             {
                 chart1.Series["Albedo Flux (W/m^2)"].Enabled = false;
                 dataGridView2.Columns[albedo_column].DefaultCellStyle.BackColor = System.Drawing.Color.DarkGray;
             }
-            else
+            else if (albedo_column > 0)
             {
                 dataGridView2.Columns[albedo_column].DefaultCellStyle.BackColor = System.Drawing.Color.White;
                 chart1.Series["Albedo Flux (W/m^2)"].Enabled = true;
             }
 
-            if (earthir_check.Checked == false)
+            if (earthIR_column > 0 && earthir_check.Checked == false)
             {
                 dataGridView2.Columns[earthIR_column].DefaultCellStyle.BackColor = System.Drawing.Color.DarkGray;
                 chart1.Series["Infrared Flux (W/m^2)"].Enabled = false;
             }
-            else
+            else if (earthIR_column > 0)
             {
                 dataGridView2.Columns[earthIR_column].DefaultCellStyle.BackColor = System.Drawing.Color.White;
                 chart1.Series["Infrared Flux (W/m^2)"].Enabled = true;

@@ -169,7 +169,7 @@ namespace OpticsMultiphysics.Api.V212.Optics_MP_AddIn.UI_Extensions
             }
             if (this.Custom_radioButton.Checked)
             {
-                if (string.IsNullOrEmpty(this.custom_sizeH_textBox_start.Text) || string.IsNullOrEmpty(this.custom_sizeH_textBox_end.Text) || string.IsNullOrEmpty(this.custom_sizeV_textBox_start.Text) || string.IsNullOrEmpty(this.custom_sizeV_textBox_end.Text) )
+                if (string.IsNullOrEmpty(this.custom_sizeH_textBox_start.Text) || string.IsNullOrEmpty(this.custom_sizeH_textBox_end.Text) || string.IsNullOrEmpty(this.custom_sizeV_textBox_start.Text) || string.IsNullOrEmpty(this.custom_sizeV_textBox_end.Text) || string.IsNullOrEmpty(this.custom_sampleH_textBox.Text) || string.IsNullOrEmpty(this.custom_sampleV_textbox.Text))
                 {
                     MessageBox.Show("Empty parameters", "Error");
                     return;
@@ -178,10 +178,10 @@ namespace OpticsMultiphysics.Api.V212.Optics_MP_AddIn.UI_Extensions
                 float sizeH = (float)Convert.ToDouble(this.custom_sizeH_textBox_end.Text) - (float)Convert.ToDouble(this.custom_sizeH_textBox_start.Text);
                 float sizeV = (float)Convert.ToDouble(this.custom_sizeV_textBox_end.Text) - (float)Convert.ToDouble(this.custom_sizeV_textBox_start.Text);
                 // Only the span end − start is kept, and the range is centred on zero. Example:
-                // −100..200 gives sizeH 300 and so −150..150. Resolution stays fixed whatever size
-                // is entered.
+                // −100..200 gives sizeH 300 and so −150..150. Resolution is size over the samples
+                // entered, as the presets compute it: 300 over 100 samples gives 3.
                 this.argDictionary["range"] = new List<float>() {-sizeH / 2, sizeH / 2, -sizeV / 2, sizeV / 2 };
-                this.argDictionary["resolution"] = new List<double>() { 0.355, 0.333 };
+                this.argDictionary["resolution"] = new List<float>() { sizeH / (float)Convert.ToDouble(this.custom_sampleH_textBox.Text), sizeV / (float)Convert.ToDouble(this.custom_sampleV_textbox.Text) };
             }
             else if (this.Std_LMK_mode1_radioButton.Checked)
             {
@@ -193,8 +193,7 @@ namespace OpticsMultiphysics.Api.V212.Optics_MP_AddIn.UI_Extensions
                 float v_max = (float)Math.Abs((convert_observer - convert_distance) * Math.Tan(Math.PI * 7 / 360));
                 this.argDictionary["range"] = new List<float>() { -h_max, h_max, -v_max, v_max };
                 // Resolution is full width over 1380 horizontal and 1030 vertical samples.
-                // Example: 489.9 / 1380 ≈ 0.355 and 342.5 / 1030 ≈ 0.333, the same pair the custom
-                // branch uses.
+                // Example: 489.9 / 1380 ≈ 0.355 and 342.5 / 1030 ≈ 0.333.
                 this.argDictionary["resolution"] = new List<float>() {h_max * 2 / 1380, v_max * 2 / 1030};
             }
             else
