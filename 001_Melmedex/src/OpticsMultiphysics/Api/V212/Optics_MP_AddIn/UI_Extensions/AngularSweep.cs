@@ -113,7 +113,6 @@ namespace OpticsMultiphysics.Api.V212.Optics_MP_AddIn.UI_Extensions {
         }
 
         private void button1_Click_1(object sender, EventArgs e) {
-            dataGridView2.Columns.Clear();
             // Handles a double-click on the grid.
             var Openfd = new OpenFileDialog {
                 Filter =
@@ -127,6 +126,7 @@ namespace OpticsMultiphysics.Api.V212.Optics_MP_AddIn.UI_Extensions {
                 // The third argument opens the workbook read-only. Close(false) below discards any
                 // changes.
                 var workbook = excel.Workbooks.Open(Openfd.FileName, Type.Missing, true);
+                try {
                 var worksheet = (Microsoft.Office.Interop.Excel.Worksheet) workbook.Sheets[1];
                 var xlrnge = worksheet.UsedRange;
                 var rows = xlrnge.Rows.Count;
@@ -134,7 +134,7 @@ namespace OpticsMultiphysics.Api.V212.Optics_MP_AddIn.UI_Extensions {
 
                 // Value2 is 1-based and relative to UsedRange. Column 1 is the first used column,
                 // which is not necessarily column A.
-                var values2 = (object[,]) xlrnge.Value2;
+                var values2 = xlrnge.Value2 as object[,];
 
                 var dt2 = new DataTable();
                 dt2.Columns.Add(new DataColumn("Azimuthal Angle"));
@@ -144,16 +144,19 @@ namespace OpticsMultiphysics.Api.V212.Optics_MP_AddIn.UI_Extensions {
                 // Row 1 is taken as the header. Only the first two columns are read.
                 for (var i = 2; i <= rows; i++) {
                     row1[0] = values2[i, 1];
-                    row1[1] = values2[i, 2];
+                    row1[1] = col >= 2 ? values2[i, 2] : "";
                     // Add(object[]) copies the values into a new row, so reusing row1 does not
                     // alias earlier rows.
                     var dr = dt2.Rows.Add(row1);
                     dt2.AcceptChanges();
                 }
 
+                dataGridView2.Columns.Clear();
                 dataGridView2.DataSource = dt2;
+                } finally {
                 ((Microsoft.Office.Interop.Excel._Workbook) workbook).Close(false);
                 excel.Quit();
+                }
             }
         }
 
