@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -128,16 +129,16 @@ namespace OpticsMultiphysics.Api.V212.Optics_MP_AddIn.UI_Extensions
                 for (int i = 0; i < j; i++)
                 {//Each iteration of this do primary loop generates a full BRALATRO material file name "Density - XXX.material" located in it's location.
                     string[] headcontent = new string[] { "BRALATRO - Material file v13.0",
-                            "Density " + densityarray[i].ToString(),
+                            "Density " + densityarray[i].ToString(CultureInfo.InvariantCulture),
                             "Isotropic",
                             "Dispersion_Curve",
                             "12"
                         };
-                    File.WriteAllLines(selectedPath+"\\Density - " + densityarray[i].ToString() + ".material", headcontent);
+                    File.WriteAllLines(selectedPath+"\\Density - " + densityarray[i].ToString(CultureInfo.InvariantCulture) + ".material", headcontent);
                     for(int k = 0; k <= 11; k++)
                                 {
-                                    content[k] = wl[k].ToString() + " " + RefInd[i, k].ToString();
-                                    using (StreamWriter outputFile = new StreamWriter(selectedPath + "\\Density - "+ densityarray[i].ToString() +".material", true))
+                                    content[k] = wl[k].ToString(CultureInfo.InvariantCulture) + " " + RefInd[i, k].ToString(CultureInfo.InvariantCulture);
+                                    using (StreamWriter outputFile = new StreamWriter(selectedPath + "\\Density - "+ densityarray[i].ToString(CultureInfo.InvariantCulture) +".material", true))
                                     {
                                        outputFile.WriteLine(content[k]);
                                     }
