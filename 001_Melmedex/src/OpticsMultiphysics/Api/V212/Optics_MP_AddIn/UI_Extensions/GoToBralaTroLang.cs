@@ -512,8 +512,9 @@ if __name__ == ""__main__"":
                 process.StandardInput.Close();  // Done writing
 
                 // Read output and error
+                var errorTask = process.StandardError.ReadToEndAsync();
                 string output = process.StandardOutput.ReadToEnd();
-                string error = process.StandardError.ReadToEnd();
+                string error = errorTask.Result;
 
                 process.WaitForExit();
 
@@ -807,6 +808,7 @@ if __name__ == ""__main__"":
 
             try
             {
+                RpcException failure = null;
                 Thread thread1 = new Thread(() =>
                 {
                     Channel channel = new Channel(port, ChannelCredentials.Insecure);
@@ -816,7 +818,7 @@ if __name__ == ""__main__"":
                     {
                         try
                         {
-                            channel.ConnectAsync(DateTime.Now.AddSeconds(5));
+                            channel.ConnectAsync(DateTime.UtcNow.AddSeconds(5)).GetAwaiter().GetResult();
                         }
                         catch (System.Threading.Tasks.TaskCanceledException)
                         {
@@ -826,6 +828,8 @@ if __name__ == ""__main__"":
                     MelmedexSpeos.MelmedexSpeosClient speosClient = new MelmedexSpeos.MelmedexSpeosClient(channel);
                     // Both input and output parameters are handled below, split on Direction.
                     Melmedex.Api.Asp.V0.RetrieveSpeosParametersRequest request = new Melmedex.Api.Asp.V0.RetrieveSpeosParametersRequest() { Value = Melmedex.Api.Asp.V0.ParameterDirection.Undefined };
+                    try
+                    {
                     var response = speosClient.RetrieveSpeosParameters(request);
                     var speos_parameters_dict = response.Parameters;
                     string text = string.Empty;
@@ -888,9 +892,18 @@ if __name__ == ""__main__"":
                             }
                         }
                     }
+                    }
+                    catch (RpcException ex)
+                    {
+                        failure = ex;
+                    }
                 });
+                thread1.IsBackground = true;
                 thread1.Start();
                 thread1.Join();
+                // A failed call is shown here, on the dialog's own thread.
+                if (failure != null)
+                    MessageBox.Show(failure.ToString());
             }
             catch (Exception ex)
             {
