@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Globalization;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
@@ -121,12 +122,12 @@ namespace OpticsMultiphysics.Api.V212.Optics_MP_AddIn.UI_Extensions {
               sw.WriteLine("RAY NUMBER,ID_LAYER,WAVELENGTH,IMPACTS,OPL");
             }
 
-            sw.WriteLine(ray_n.ToString() + "," + layer.ToString() + "," + wl.ToString() + "," + impacts.ToString() + "," + opl.ToString());
+            sw.WriteLine(ray_n.ToString() + "," + layer.ToString() + "," + wl.ToString(CultureInfo.InvariantCulture) + "," + impacts.ToString() + "," + opl.ToString(CultureInfo.InvariantCulture));
 
             if (checkBox1.Checked) {
               sw.WriteLine(" ,X (mm),Y (mm),Z (mm),STATUS,dE");
               for (int i = 0; i < impacts; i++) {
-                sw.WriteLine(" ," + ray_impact[0, i].ToString() + "," + ray_impact[1, i].ToString() + "," + ray_impact[2, i].ToString() + "," + ray_impact[3, i].ToString() + "," + ray_impact[4, i].ToString());
+                sw.WriteLine(" ," + ray_impact[0, i].ToString(CultureInfo.InvariantCulture) + "," + ray_impact[1, i].ToString(CultureInfo.InvariantCulture) + "," + ray_impact[2, i].ToString(CultureInfo.InvariantCulture) + "," + ray_impact[3, i].ToString(CultureInfo.InvariantCulture) + "," + ray_impact[4, i].ToString(CultureInfo.InvariantCulture));
               }
             }
             ray_n++;
