@@ -51,9 +51,8 @@ namespace OpticsMultiphysics.Api.V212.Optics_MP_AddIn.UI_Extensions
             {
                 file_path.Text = openFileDialog1.FileName;
                 image = openFileDialog1.FileName;
-                // The comparison is case-sensitive, so ".XMP" is loaded directly without
-                // conversion.
-                if (Path.GetExtension(openFileDialog1.FileName) == ".xmp")
+                // The comparison ignores case, so ".XMP" is converted as well.
+                if (string.Equals(Path.GetExtension(openFileDialog1.FileName), ".xmp", StringComparison.OrdinalIgnoreCase))
                 {
                     // Determine the ProgID for the XMP Image Type		
                     Type xmpType = Type.GetTypeFromProgID("XmpViewer.Application");
@@ -113,9 +112,18 @@ namespace OpticsMultiphysics.Api.V212.Optics_MP_AddIn.UI_Extensions
                 myProcessStartInfo.RedirectStandardError = true;
                 myProcess.StartInfo = myProcessStartInfo;
 
-                myProcess.Start();
-                // Standard error is read to its end before standard output is read. Any text other
-                // than empty or one space is shown and ends the wait below.
+                try
+                {
+                    myProcess.Start();
+                }
+                catch (Exception)
+                {
+                    System.Environment.SetEnvironmentVariable("ASMB_STATUS", "COMPLETE");
+                    throw;
+                }
+                // Standard output is collected in the background while standard error is read to
+                // its end. Any error text other than empty or one space is shown and ends the wait below.
+                System.Threading.Tasks.Task<string> outputTask = myProcess.StandardOutput.ReadToEndAsync();
                 StreamReader errorReader = myProcess.StandardError;
                 string error = errorReader.ReadToEnd();
                 if ((error != "") && (error != " ") && (error != null))
@@ -124,7 +132,8 @@ namespace OpticsMultiphysics.Api.V212.Optics_MP_AddIn.UI_Extensions
                     System.Environment.SetEnvironmentVariable("ASMB_STATUS", "COMPLETE");
                 }
                 string strLine;
-                while ((strLine = myProcess.StandardOutput.ReadLine()) != null)
+                StringReader outputReader = new StringReader(outputTask.Result);
+                while ((strLine = outputReader.ReadLine()) != null)
                 {
                     // The solver reports success with a line that is exactly "COMPLETE". The
                     // status is set before the message box so the wait loop is released while the
@@ -137,6 +146,7 @@ namespace OpticsMultiphysics.Api.V212.Optics_MP_AddIn.UI_Extensions
                         break;
                     }
                 }
+                System.Environment.SetEnvironmentVariable("ASMB_STATUS", "COMPLETE");
             };
             bw.RunWorkerAsync();
 
@@ -206,6 +216,8 @@ namespace OpticsMultiphysics.Api.V212.Optics_MP_AddIn.UI_Extensions
             IsSelecting = true;
             X0 = e.X;
             Y0 = e.Y;
+            X1 = e.X;
+            Y1 = e.Y;
         }
 
         private void Original_PBox_MouseMove(object sender, MouseEventArgs e)
