@@ -424,8 +424,8 @@ namespace OpticsMultiphysics.Api.V212.Optics_MP_AddIn.UI_Extensions
                     break;
             }
             // Drops unused slots and keeps the order, so Nwavelength is 1 to 5.
-            Wavelegth = Wavelegth.Where(val => val != 0).ToArray();
-            int Nwavelength = Wavelegth.Length;
+            float[] usedWavelegth = Wavelegth.Where(val => val != 0).ToArray();
+            int Nwavelength = usedWavelegth.Length;
             // For example, 1801 rays × 2 wavelengths = 3602.
             TotalRays = RayNumb * Nwavelength;
             int previousId = 0;
@@ -458,7 +458,7 @@ namespace OpticsMultiphysics.Api.V212.Optics_MP_AddIn.UI_Extensions
                     RayPatternCapsule.Pattern[3, i] = 0;
                     RayPatternCapsule.Pattern[4, i] = 0;
                     RayPatternCapsule.Pattern[5, i] = -1;
-                    RayPatternCapsule.Pattern[6, i] = Wavelegth[x];
+                    RayPatternCapsule.Pattern[6, i] = usedWavelegth[x];
                     RayPatternCapsule.Pattern[7, i] = 1;
 
                 }
