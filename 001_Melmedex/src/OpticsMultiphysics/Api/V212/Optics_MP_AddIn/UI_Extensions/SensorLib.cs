@@ -153,7 +153,7 @@ namespace OpticsMultiphysics.Api.V212.Optics_MP_AddIn.UI_Extensions
             }
 
             // The script receives an int for 2, a double for 0.5 and a float for a custom value.
-            // The custom text throws if it is not numeric.
+            // A custom text that is not numeric is rejected.
             this.argDictionary["integration_angle"] = this.integration_2_radioButton.Checked ? 2 :  0.5;
             if (integration_2_radioButton.Checked)
             {
@@ -165,7 +165,12 @@ namespace OpticsMultiphysics.Api.V212.Optics_MP_AddIn.UI_Extensions
             }
             else
             {
-                this.argDictionary["integration_angle"] = (float)Convert.ToDouble(integration_custom_textBox.Text);
+                if (!double.TryParse(integration_custom_textBox.Text, out double custom_integration))
+                {
+                    MessageBox.Show("Invalid values provided integration_angle", "Error");
+                    return;
+                }
+                this.argDictionary["integration_angle"] = (float)custom_integration;
             }
             if (this.Custom_radioButton.Checked)
             {
@@ -175,13 +180,18 @@ namespace OpticsMultiphysics.Api.V212.Optics_MP_AddIn.UI_Extensions
                     return;
                 }
 
-                float sizeH = (float)Convert.ToDouble(this.custom_sizeH_textBox_end.Text) - (float)Convert.ToDouble(this.custom_sizeH_textBox_start.Text);
-                float sizeV = (float)Convert.ToDouble(this.custom_sizeV_textBox_end.Text) - (float)Convert.ToDouble(this.custom_sizeV_textBox_start.Text);
+                if (!double.TryParse(this.custom_sizeH_textBox_start.Text, out double startH) || !double.TryParse(this.custom_sizeH_textBox_end.Text, out double endH) || !double.TryParse(this.custom_sizeV_textBox_start.Text, out double startV) || !double.TryParse(this.custom_sizeV_textBox_end.Text, out double endV) || !double.TryParse(this.custom_sampleH_textBox.Text, out double samplesH) || !double.TryParse(this.custom_sampleV_textbox.Text, out double samplesV))
+                {
+                    MessageBox.Show("Invalid values provided custom size", "Error");
+                    return;
+                }
+                float sizeH = (float)endH - (float)startH;
+                float sizeV = (float)endV - (float)startV;
                 // Only the span end − start is kept, and the range is centred on zero. Example:
                 // −100..200 gives sizeH 300 and so −150..150. Resolution is size over the samples
                 // entered, as the presets compute it: 300 over 100 samples gives 3.
                 this.argDictionary["range"] = new List<float>() {-sizeH / 2, sizeH / 2, -sizeV / 2, sizeV / 2 };
-                this.argDictionary["resolution"] = new List<float>() { sizeH / (float)Convert.ToDouble(this.custom_sampleH_textBox.Text), sizeV / (float)Convert.ToDouble(this.custom_sampleV_textbox.Text) };
+                this.argDictionary["resolution"] = new List<float>() { sizeH / (float)samplesH, sizeV / (float)samplesV };
             }
             else if (this.Std_LMK_mode1_radioButton.Checked)
             {
@@ -223,8 +233,9 @@ namespace OpticsMultiphysics.Api.V212.Optics_MP_AddIn.UI_Extensions
         {
             if (!string.IsNullOrEmpty(this.new_phi_text.Text))
             {
-                // int.Parse throws on non-integer text. Empty text is ignored.
-                int value = int.Parse(this.new_phi_text.Text);
+                // Empty or non-integer text is ignored.
+                if (!int.TryParse(this.new_phi_text.Text, out int value))
+                    return;
                 if (!(this.default_phi_angles.Contains(value)))
                 {
                     this.default_phi_angles.Add(value);
@@ -245,7 +256,8 @@ namespace OpticsMultiphysics.Api.V212.Optics_MP_AddIn.UI_Extensions
         {
             if (!string.IsNullOrEmpty(this.new_theta_text.Text))
             {
-                int value = int.Parse(this.new_theta_text.Text);
+                if (!int.TryParse(this.new_theta_text.Text, out int value))
+                    return;
                 if (!(this.default_theta_angles.Contains(value)))
                 {
                     this.default_theta_angles.Add(value);
@@ -264,7 +276,8 @@ namespace OpticsMultiphysics.Api.V212.Optics_MP_AddIn.UI_Extensions
         {
             if (!string.IsNullOrEmpty(this.new_phi_text.Text))
             {
-                int value = int.Parse(this.new_phi_text.Text);
+                if (!int.TryParse(this.new_phi_text.Text, out int value))
+                    return;
                 if ((this.default_phi_angles.Contains(value)))
                 {
                     // Removes one occurrence, which is enough because the list holds no
@@ -285,7 +298,8 @@ namespace OpticsMultiphysics.Api.V212.Optics_MP_AddIn.UI_Extensions
         {
             if (!string.IsNullOrEmpty(this.new_theta_text.Text))
             {
-                int value = int.Parse(this.new_theta_text.Text);
+                if (!int.TryParse(this.new_theta_text.Text, out int value))
+                    return;
                 if ((this.default_theta_angles.Contains(value)))
                 {
                     this.default_theta_angles.Remove(value);
