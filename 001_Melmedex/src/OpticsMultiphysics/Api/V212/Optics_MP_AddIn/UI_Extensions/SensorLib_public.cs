@@ -198,8 +198,13 @@ namespace OpticsMultiphysics.Api.V212.Optics_MP_AddIn.UI_Extensions
                 return;
             }
 
-            float FOV_H = (float)(Convert.ToDouble(custom_sizeH_textBox.Text));
-            float FOV_V = (float)(Convert.ToDouble(custom_sizeV_textBox.Text));
+            float FOV_H;
+            float FOV_V;
+            if (!float.TryParse(custom_sizeH_textBox.Text, out FOV_H) || !float.TryParse(custom_sizeV_textBox.Text, out FOV_V))
+            {
+                MessageBox.Show("Invalid values provided custom size", "Error");
+                return;
+            }
 
             // The sensor is centred on its origin: SizeH 300 and SizeV 100 give {-150, 150, -50,
             // 50}.
@@ -228,12 +233,14 @@ namespace OpticsMultiphysics.Api.V212.Optics_MP_AddIn.UI_Extensions
             // An empty text box is ignored; values already present are not added twice.
             if (!string.IsNullOrEmpty(new_phi_text.Text))
             {
-                // Input is comma-separated; float.Parse accepts the spaces that the list box
-                // selection handler puts after each comma.
+                // Input is comma-separated; float.TryParse accepts the spaces that the list box
+                // selection handler puts after each comma, and entries that do not parse are skipped.
                 List<string> newAngles = new_phi_text.Text.Split(',').ToList();
                 foreach (string s in newAngles)
                 {
-                    var value = float.Parse(s);
+                    float value;
+                    if (!float.TryParse(s, out value))
+                        continue;
                     if (!default_phi_angles.Contains(value))
                     {
                         default_phi_angles.Add(value);
@@ -257,7 +264,9 @@ namespace OpticsMultiphysics.Api.V212.Optics_MP_AddIn.UI_Extensions
                 List<string> newAngles = new_theta_text.Text.Split(',').ToList();
                 foreach (string s in newAngles)
                 {
-                    var value = float.Parse(s);
+                    float value;
+                    if (!float.TryParse(s, out value))
+                        continue;
                     if (!default_theta_angles.Contains(value))
                     {
                         default_theta_angles.Add(value);
@@ -279,7 +288,9 @@ namespace OpticsMultiphysics.Api.V212.Optics_MP_AddIn.UI_Extensions
                 List<string> newAngles = new_phi_text.Text.Split(',').ToList();
                 foreach (string s in newAngles)
                 {
-                    var value = float.Parse(s);
+                    float value;
+                    if (!float.TryParse(s, out value))
+                        continue;
                     if (default_phi_angles.Contains(value))
                     {
                         // Angles are kept unique, so a single Remove drops the value completely.
@@ -302,7 +313,9 @@ namespace OpticsMultiphysics.Api.V212.Optics_MP_AddIn.UI_Extensions
                 List<string> newAngles = new_theta_text.Text.Split(',').ToList();
                 foreach (string s in newAngles)
                 {
-                    var value = float.Parse(s);
+                    float value;
+                    if (!float.TryParse(s, out value))
+                        continue;
                     if (default_theta_angles.Contains(value))
                     {
                         default_theta_angles.Remove(value);
