@@ -251,9 +251,9 @@ namespace Bralatro.Core {
         }
 
         public Path Join(Path iPath) {
-            // Created with ownership false, so this wrapper never deletes the joined path. That
-            // differs from FullPath and Parent, which own their results.
-            Path ret = new Path(CorePINVOKE.Path_Join__SWIG_0(swigCPtr, Path.getCPtr(iPath)), false);
+            // Created with ownership true, so this wrapper deletes the joined path on Dispose, as
+            // FullPath and Parent do with their results.
+            Path ret = new Path(CorePINVOKE.Path_Join__SWIG_0(swigCPtr, Path.getCPtr(iPath)), true);
             if (CorePINVOKE.SWIGPendingException.Pending) throw CorePINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
