@@ -49,7 +49,7 @@ public class DOptimAlgorithm : IDataModel, IDisposable {
   /// enumeration.
   /// </summary>
   public enum DOptimAlgorithmType {
-    RandomSearch = 1,
+    RandomSearch = 0,
     NbDOptimAlgorithmType = 1
   }
 
@@ -60,7 +60,7 @@ public class DOptimAlgorithm : IDataModel, IDisposable {
   }
 
   public static SharedPtr_IDataModel Create(DOptimAlgorithm.DOptimAlgorithmType type) {
-    // The enum crosses the P/Invoke boundary as its integer value, so RandomSearch is passed as 1.
+    // The enum crosses the P/Invoke boundary as its integer value, so RandomSearch is passed as 0.
     SharedPtr_IDataModel ret = new SharedPtr_IDataModel(CorePINVOKE.DOptimAlgorithm_Create((int)type), true);
     return ret;
   }
