@@ -84,7 +84,7 @@ public class CProgress: IDisposable {
   }
 
   public virtual CProgress.StopMode UpdateInformation(COptString sTitle, COptString sName, COptString sInfos, double dProgress, double dElapsedTime, double dRemainingTime) {
-    CProgress.StopMode ret = (CProgress.StopMode)SpeosPINVOKE.CProgress_UpdateInformation__SWIG_0(swigCPtr, COptString.getCPtr(sTitle), COptString.getCPtr(sName), COptString.getCPtr(sInfos), dProgress, dElapsedTime, dRemainingTime);
+    CProgress.StopMode ret = (CProgress.StopMode)(SwigDerivedClassHasMethod("UpdateInformation", _swigMethodTypes4) ? SpeosPINVOKE.CProgress_UpdateInformationSwigExplicitCProgress__SWIG_0(swigCPtr, COptString.getCPtr(sTitle), COptString.getCPtr(sName), COptString.getCPtr(sInfos), dProgress, dElapsedTime, dRemainingTime) : SpeosPINVOKE.CProgress_UpdateInformation__SWIG_0(swigCPtr, COptString.getCPtr(sTitle), COptString.getCPtr(sName), COptString.getCPtr(sInfos), dProgress, dElapsedTime, dRemainingTime));
     if (SpeosPINVOKE.SWIGPendingException.Pending) throw SpeosPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

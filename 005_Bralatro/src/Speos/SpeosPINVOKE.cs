@@ -8504,6 +8504,9 @@ partial class SpeosPINVOKE {
   [DllImport("Speos_net", EntryPoint="CSharp_CProgress_UpdateInformation__SWIG_0")]
   public static extern int CProgress_UpdateInformation__SWIG_0(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, HandleRef jarg4, double jarg5, double jarg6, double jarg7);
 
+  [DllImport("Speos_net", EntryPoint="CSharp_CProgress_UpdateInformationSwigExplicitCProgress__SWIG_0")]
+  public static extern int CProgress_UpdateInformationSwigExplicitCProgress__SWIG_0(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, HandleRef jarg4, double jarg5, double jarg6, double jarg7);
+
   [DllImport("Speos_net", EntryPoint="CSharp_CProgress_UpdateInformationSwigExplicitCProgress__SWIG_1")]
   public static extern int CProgress_UpdateInformationSwigExplicitCProgress__SWIG_1(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, HandleRef jarg4, double jarg5);
 
