@@ -1120,8 +1120,8 @@ namespace OblaLio.Api.V232
             }
             set
             {
-                // The setter changes state but requests only read access.
-                RemoteObject.Execute(RemoteObject.Access.Read, RemoteObject.UseThread.Any, () =>
+                // The setter changes state and so requests write access.
+                RemoteObject.Execute(RemoteObject.Access.Write, RemoteObject.UseThread.Any, () =>
                 {
                     SuppressHelper.SetIsSuppressed(Subject, value);
                 });
