@@ -444,7 +444,7 @@ namespace OblaLio.Api.V232
 
         static class ImportHiddenComponentsAndGeometrySetting
         {
-            public const string Name = "FileSettings.ImportProcessing.ImportCoordinateSystems";
+            public const string Name = "FileSettings.ComponentSettings.AllowHiddenImport";
 
             public static bool GetValue(UserSettings settings)
             {
