@@ -60,9 +60,9 @@ namespace OblaLio.Api.V232.Modeler
         {
             Argument.ObjectIsNotNull("profile", profile);
             HashSet<OblaLio.Modeler.IEdge> outEdges = new HashSet<OblaLio.Modeler.IEdge>();
-            // A missing profile leaves outEdges null, and the method still returns true whatever
-            // the lookup found.
-            profileEdgeToLoftEdges.TryGetValue(OblaLio.Api.V232.Geometry.TrimmedCurve.Unwrap("profile", profile), out outEdges);
+            // A missing profile leaves outEdges null, and the method then returns false.
+            if (!profileEdgeToLoftEdges.TryGetValue(OblaLio.Api.V232.Geometry.TrimmedCurve.Unwrap("profile", profile), out outEdges))
+                return TryGetHelper.Failed(out edges);
             edges = Edge.Wrap(outEdges).ToList();
             return true;
         }
@@ -124,11 +124,11 @@ namespace OblaLio.Api.V232.Modeler
             }
             foreach (KeyValuePair<IFace, HashSet<ITrimmedCurve>> profileToSolidBodyEdge in end.LoftFaceToProfileEdges)
             {
+                if (!loftFaceToProfileEdges.ContainsKey(profileToSolidBodyEdge.Key))
+                    loftFaceToProfileEdges[profileToSolidBodyEdge.Key] = new HashSet<ITrimmedCurve>();
                 foreach (ITrimmedCurve profile in profileToSolidBodyEdge.Value)
                 {
-                    // The indexer read requires every face from end to already have an entry, from
-                    // start or an earlier Update; a face known only to end throws
-                    // KeyNotFoundException.
+                    // A face known only to end gets a new entry before its profiles are added.
                     loftFaceToProfileEdges[profileToSolidBodyEdge.Key].Add(profile);
                 }
             }
