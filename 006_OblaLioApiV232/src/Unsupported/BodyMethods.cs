@@ -72,11 +72,11 @@ namespace OblaLio.Api.V232.Unsupported
             // The projection length is taken from the box corner farthest from the plane origin.
             // For example, if the farthest corner is 5 units from the origin, distance becomes 5
             // and the call below projects over 10.
+            // Without a plane, a corner of the target box stands in for the plane origin.
+            Point origin = plane != null ? plane.Frame.Origin : box.Corners.First();
             foreach (var pointOfBox in box.Corners)
             {
-                // This reads plane.Frame, so this overload needs a plane even though the parameter
-                // defaults to null.
-                double getDistance = (plane.Frame.Origin - pointOfBox).Magnitude;
+                double getDistance = (origin - pointOfBox).Magnitude;
                 if (getDistance > distance)
                     distance = getDistance;
             }
@@ -1609,12 +1609,10 @@ namespace OblaLio.Api.V232.Unsupported
                 foreach (Api.V232.Modeler.CheckMessage defect in defects)
                 {
                     System.Collections.Generic.List<OblaLio.Modeler.ITopology> iEntityList = new System.Collections.Generic.List<OblaLio.Modeler.ITopology>();
-                    // One internal message is built for each entity, not one per defect. The
-                    // entity list is shared and keeps growing, so each later message includes the
-                    // earlier entities too.
+                    // One internal message is built for each defect, holding all of its entities.
+                    INominalBody iNominal = null;
                     foreach (Api.V232.Modeler.Topology entity in defect.ModelerEntities)
                     {
-                        INominalBody iNominal = null;
                         // For a body, its own nominal body is used. For other topology, the
                         // nominal body of the body that owns it is used.
                         if (entity is Api.V232.Modeler.Body)
@@ -1626,25 +1624,25 @@ namespace OblaLio.Api.V232.Unsupported
                             iNominal = NominalBody.GetNominalBody(entity.Body.Subject);
                         }
                         iEntityList.Add(Api.V232.Modeler.Topology.Unwrap("entity", entity));
-                        CheckMessage iResult = new CheckMessage(
-                            iEntityList,
-                            Api.V232.Modeler.CheckMessageTypeHelper.GetInternal(defect.Type),
-                            Api.V232.Modeler.CheckMessageTypeHelper.GetInternal(defect.MessageId),
-                            defect.ModelerMessage);
-                        // The scalar value is copied over, because the constructor does not take
-                        // it.
-                        iResult.ScalarValue = defect.ScalarValue;
-                        // Messages are grouped by design body so each group can be repaired under
-                        // that body's tracker. Messages with no design body are collected
-                        // separately.
-                        if (iNominal != null)
-                        {
-                            if (byBody.ContainsKey(iNominal) == false) byBody[iNominal] = new System.Collections.Generic.List<CheckMessage>();
-                            byBody[iNominal].Add(iResult);
-                        }
-                        else
-                            bodylessDefects.Add(iResult);
                     }
+                    CheckMessage iResult = new CheckMessage(
+                        iEntityList,
+                        Api.V232.Modeler.CheckMessageTypeHelper.GetInternal(defect.Type),
+                        Api.V232.Modeler.CheckMessageTypeHelper.GetInternal(defect.MessageId),
+                        defect.ModelerMessage);
+                    // The scalar value is copied over, because the constructor does not take
+                    // it.
+                    iResult.ScalarValue = defect.ScalarValue;
+                    // Messages are grouped by design body so each group can be repaired under
+                    // that body's tracker. Messages with no design body are collected
+                    // separately.
+                    if (iNominal != null)
+                    {
+                        if (byBody.ContainsKey(iNominal) == false) byBody[iNominal] = new System.Collections.Generic.List<CheckMessage>();
+                        byBody[iNominal].Add(iResult);
+                    }
+                    else
+                        bodylessDefects.Add(iResult);
                 }
 
                 // N.B. we can't literally fix each body separately, because repairing a face neighbouring another body will cause us to
