@@ -26,7 +26,7 @@ namespace OblaLio.Api.V232.Unsupported
       if (!desFaces.Any())
         throw new ArgumentException("The desFaces collection is empty.");
 
-      return RemoteObject.Result<SheetMetalForm>(RemoteObject.Access.Read, RemoteObject.UseThread.Main, () =>
+      return RemoteObject.Result<SheetMetalForm>(RemoteObject.Access.Write, RemoteObject.UseThread.Main, () =>
       {
         var faces = DesignFace.Unwrap("desFaces", desFaces);
 
