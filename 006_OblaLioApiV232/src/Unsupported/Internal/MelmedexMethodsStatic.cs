@@ -915,13 +915,14 @@ namespace OblaLio.Api.V232.Unsupported.Internal
             }
             catch (Exception e)
             {
-                // Other exceptions are swallowed; only an ArgumentException wrapped by the
-                // main-thread call is rethrown, and throwing InnerException this way loses its
-                // original stack trace.
+                // An ArgumentException wrapped by the main-thread call is rethrown unwrapped, and
+                // throwing InnerException this way loses its original stack trace; other
+                // exceptions are rethrown as they are.
                 if (e.InnerException is ArgumentException)
                 {
                     throw e.InnerException;
                 }
+                throw;
             }
         }
 
@@ -973,6 +974,7 @@ namespace OblaLio.Api.V232.Unsupported.Internal
                 {
                     throw e.InnerException;
                 }
+                throw;
             }
         }
 
@@ -1090,8 +1092,8 @@ namespace OblaLio.Api.V232.Unsupported.Internal
                 {
                     if (g.Target is OblaLio.Modeler.ITopology)
                     {
-                        // The check is on the selection g for faces but on g.Target for edges; a
-                        // hit matching neither adds no entry.
+                        // Both checks are on the selection g; a hit matching neither adds no
+                        // entry.
                         if (g is OblaLio.Modeler.ISelectedFace)
                         {
                             var selFace = g as OblaLio.Modeler.ISelectedFace;
@@ -1108,7 +1110,7 @@ namespace OblaLio.Api.V232.Unsupported.Internal
                             V232.Geometry.Point.Wrap(g.Point),
                             resItem));
                         }
-                        if (g.Target is OblaLio.Modeler.ISelectedEdge)
+                        if (g is OblaLio.Modeler.ISelectedEdge)
                         {
                             var item = V232.Modeler.Edge.Wrap((g as OblaLio.Modeler.ISelectedEdge).Edge);
                             rowRet.Add(new Tuple<V232.Modeler.Topology, V232.Geometry.Point, V232.Geometry.PointUV?>(
@@ -1243,16 +1245,21 @@ namespace OblaLio.Api.V232.Unsupported.Internal
             // A snapshot copy is iterated, and IsCustomObjectPostUpdating reads it to report which
             // wrappers are being updated.
             _postUpdating = new HashSet<ICustomWrapperPostUpdate>(_postUpdateSet);
-            foreach (var item in _postUpdating)
+            try
             {
-                item.PostUpdate();
+                foreach (var item in _postUpdating)
+                {
+                    item.PostUpdate();
+                }
             }
-
-            OblaLio.UserInterface.Session.Current.EndCommand(true);
-            // Clearing both sets lets the next registration create a new set and hook the callback
-            // again. If a PostUpdate call throws, these lines do not run.
-            _postUpdating = null;
-            _postUpdateSet = null;
+            finally
+            {
+                OblaLio.UserInterface.Session.Current.EndCommand(true);
+                // Clearing both sets lets the next registration create a new set and hook the callback
+                // again. These lines run even if a PostUpdate call throws.
+                _postUpdating = null;
+                _postUpdateSet = null;
+            }
         }
         public bool SplitOpenBodies(V232.Modeler.Body targetBody, ICollection<V232.Modeler.Body> toolBodies, ICollection<V232.Geometry.Plane> toolPlanes, bool extendIntersections)
         {
@@ -1319,6 +1326,7 @@ namespace OblaLio.Api.V232.Unsupported.Internal
                 {
                     throw e.InnerException;
                 }
+                throw;
             }
         }
 
