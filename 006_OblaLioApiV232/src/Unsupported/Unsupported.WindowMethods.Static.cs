@@ -61,23 +61,27 @@ namespace OblaLio.Api.V232.Unsupported
         private class WindowActiveToolDatumCreatedForwarder :
             EventForwarder<DatumPlane,EventHandlerArgs<SubjectEventArgs<DatumPlane>>>
         {
+            private Action detach;
+
             protected override void AddHandler()
             {
                 // With no active window nothing is attached, so no datum events reach subscribers.
                 // Only the window active when AddHandler runs is observed.
-                if (OblaLio.UserInterface.InteractionWindow.ActiveWindow != null)
+                var activeWindow = OblaLio.UserInterface.InteractionWindow.ActiveWindow;
+                if (activeWindow != null)
                 {
-                    OblaLio.UserInterface.InteractionWindow.ActiveWindow.ActiveToolDatumCreated += HandleEvent;
+                    activeWindow.ActiveToolDatumCreated += HandleEvent;
+                    detach = () => activeWindow.ActiveToolDatumCreated -= HandleEvent;
                 }
             }
 
             protected override void RemoveHandler()
             {
-                // Detaches from the window active at this point, which may differ from the one
-                // that was attached to.
-                if (OblaLio.UserInterface.InteractionWindow.ActiveWindow != null)
+                // Detaches from the window that was attached to in AddHandler.
+                if (detach != null)
                 {
-                    OblaLio.UserInterface.InteractionWindow.ActiveWindow.ActiveToolDatumCreated -= HandleEvent;
+                    detach();
+                    detach = null;
                 }
             }
 
