@@ -127,6 +127,25 @@ namespace Melmedex.Tests.AddIn
         }
 
         [Theory]
+        [InlineData("SensorLib", "integration_custom_radioButton", "integration_custom_textBox", "Invalid values provided integration_angle")]
+        [InlineData("SensorLib", "Custom_radioButton", "custom_sampleH_textBox", "Invalid values provided custom size")]
+        [InlineData("SensorLib_public", null, "custom_sizeH_textBox", "Invalid values provided custom size")]
+        public void SensorLibRefusesAFieldThatIsNotANumber(string command, string option, string field, string message)
+        {
+            Host.Open(Objects, "Origin");
+            int before = Host.Runs.Count;
+            var messages = Host.Run("Optics Multiphysics." + command, form =>
+            {
+                if (option != null)
+                    Host.Get<RadioButton>(form, option).Checked = true;
+                Host.Get<TextBox>(form, field).Text = "wide";
+                Host.Click(form, "compute_button_Click");
+            });
+            Assert.Equal(new[] { message }, messages);
+            Assert.Equal(before, Host.Runs.Count);
+        }
+
+        [Theory]
         [InlineData("LabExport", "lab_exporter.py", "Direct.1", "speos_elements,output_folder")]
         [InlineData("ZemaxData", "lens_data_importer.py", "Origin", "origin,lens_file")]
         [InlineData("DesignTablesXpo", "design_tables_exporter.py", "Direct.1", "speos_elements,output_file")]
@@ -189,6 +208,25 @@ namespace Melmedex.Tests.AddIn
             Assert.Equal(625, RayPatternCapsule.Pattern[0, 0]);
             Assert.Equal(550, RayPatternCapsule.Pattern[6, 625]);
             Assert.Equal(625, rows);
+        }
+
+        [Fact]
+        public void RayPatternCreatesAgainAfterAWavelengthIsAdded()
+        {
+            Host.Open(Objects);
+            Host.Run("Optics Multiphysics.RayPattern", form =>
+            {
+                Host.Get<ComboBox>(form, "PatternType").SelectedIndex = 3;
+                Host.Get<NumericUpDown>(form, "wl_1").Value = 550;
+                Host.Get<RadioButton>(form, "IncidentM").Checked = true;
+                Host.Click(form, "CreateButton_Click");
+                Host.Get<NumericUpDown>(form, "wl_2").Value = 650;
+                Host.Click(form, "CreateButton_Click");
+            });
+            // Two wavelengths, each with the 625 rays of the square grid.
+            Assert.Equal(1250, RayPatternCapsule.Pattern[0, 0]);
+            Assert.Equal(550, RayPatternCapsule.Pattern[6, 625]);
+            Assert.Equal(650, RayPatternCapsule.Pattern[6, 1250]);
         }
 
         [Fact]
@@ -286,14 +324,14 @@ namespace Melmedex.Tests.AddIn
                 Host.Run("Optics Multiphysics.STKSunLoad", null, null, report));
         }
 
-        static void WriteLpf(string path)
+        static void WriteLpf(string path, double wavelength = 550)
         {
             using (var writer = new BinaryWriter(File.Create(path)))
             {
                 writer.Write(2.2f);
                 foreach (int field in new[] { 0, 0, 3, 0 })
                     writer.Write(field);
-                writer.Write(550.0);
+                writer.Write(wavelength);
                 writer.Write(3);
                 foreach (var impact in new[] { new[] { 0.0, 0, 0 }, new[] { 3.0, 4, 0 }, new[] { 3.0, 4, 12 } })
                 {
@@ -326,6 +364,31 @@ namespace Melmedex.Tests.AddIn
         }
 
         [Fact]
+        public void LPFReportWritesDecimalPointsWhateverTheCulture()
+        {
+            Host.Open(Objects);
+            string lpf = Path.Combine(Host.Folder, "Result.lpf");
+            string csv = Path.Combine(Host.Folder, "Report.csv");
+            WriteLpf(lpf, 550.5);
+            File.Delete(csv);
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            try
+            {
+                Host.Run("Optics Multiphysics.LPFReport", form =>
+                {
+                    Host.Click(form, "Irradiance3D_Button_Click");
+                    Host.Click(form, "Extract_Button_Click");
+                }, null, lpf, csv);
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+            Assert.Equal("1,3,550.5,3,17", File.ReadAllLines(csv)[1]);
+        }
+
+        [Fact]
         public void LPFReportStaysOpenWhenNoFileIsChosen()
         {
             Host.Open(Objects);
@@ -339,13 +402,19 @@ namespace Melmedex.Tests.AddIn
             Assert.True(open);
         }
 
+        /// <summary>The references that the host's retrieval script writes for the sweep.</summary>
+        static void WriteSweepReferences()
+        {
+            string asmb = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Temp", "ASMB");
+            Directory.CreateDirectory(asmb);
+            File.WriteAllText(Path.Combine(asmb, "GEOM.ref"), "CS_Origin,V_Axis,F_Face");
+        }
+
         [Fact]
         public void AngleSweepReadsTheWorkbookAndRunsTheSweep()
         {
             Host.Open(Objects);
-            string asmb = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Temp", "ASMB");
-            Directory.CreateDirectory(asmb);
-            File.WriteAllText(Path.Combine(asmb, "GEOM.ref"), "CS_Origin,V_Axis,F_Face");
+            WriteSweepReferences();
             string workbook = Input("Angles.csv", "Azimuth,Elevation", "10,20", "30,40");
             int before = Host.Runs.Count;
             Host.Run("Optics Multiphysics.AngleSweep", form =>
@@ -361,6 +430,22 @@ namespace Melmedex.Tests.AddIn
             Assert.Equal("10,20,30,40,", run.Arguments["DoE"]);
             Assert.Equal("Origin", run.Arguments["CS"]);
             Assert.Equal("Direct.1", run.Arguments["SimName"]);
+        }
+
+        [Fact]
+        public void AngleSweepKeepsItsGridWhenNoWorkbookIsChosen()
+        {
+            Host.Open(Objects);
+            WriteSweepReferences();
+            int before = Host.Runs.Count;
+            Host.Run("Optics Multiphysics.AngleSweep", form =>
+            {
+                Host.Click(form, "button1_Click_1");
+                Host.Get<TextBox>(form, "textBox1").Text = "Direct.1";
+                Host.Click(form, "button1_Click");
+            });
+            // The grid's starting row, azimuth 0 and elevation 0.
+            Assert.Equal("0,0,", RunOf(before + 1).Arguments["DoE"]);
         }
 
         [Fact]
@@ -383,6 +468,47 @@ namespace Melmedex.Tests.AddIn
             Assert.Equal(new System.Drawing.Size(40, 30), shown);
             Assert.True(computable);
             Assert.Equal("Target", name);
+        }
+
+        [Fact]
+        public void MTFComputeEndsWhenTheSolverStopsWithoutCompleting()
+        {
+            Host.Open(Objects);
+            string image = Path.Combine(Host.Folder, "Target.png");
+            using (var bitmap = new System.Drawing.Bitmap(40, 30))
+                bitmap.Save(image, System.Drawing.Imaging.ImageFormat.Png);
+            // A solver that writes more than a pipe holds and ends without the line COMPLETE.
+            string solver = Path.Combine(Host.Folder, "ASMB", "Resources", "ASMB_EXE", "ASMB_EXE.exe");
+            Directory.CreateDirectory(Path.GetDirectoryName(solver));
+            File.WriteAllText(solver, "#!/bin/sh\nhead -c 200000 /dev/zero | tr '\\0' x\n");
+            System.Diagnostics.Process.Start("chmod", "+x '" + solver + "'").WaitForExit();
+            // Compute waits on the window's thread; past 20 s the wait is released here and the test fails.
+            bool released = false;
+            var computed = new System.Threading.ManualResetEventSlim();
+            var watchdog = new System.Threading.Thread(() =>
+            {
+                if (!computed.Wait(20000))
+                {
+                    released = true;
+                    Environment.SetEnvironmentVariable("ASMB_STATUS", "COMPLETE");
+                }
+            });
+            watchdog.Start();
+            try
+            {
+                Host.Run("Optics Multiphysics.MTF", form =>
+                {
+                    Host.Click(form, "button1_Click");
+                    Host.Click(form, "button2_Click");
+                }, null, image, Host.Folder);
+            }
+            finally
+            {
+                computed.Set();
+                watchdog.Join();
+                File.Delete(solver);
+            }
+            Assert.False(released);
         }
 
         [Fact]

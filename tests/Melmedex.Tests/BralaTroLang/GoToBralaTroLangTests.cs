@@ -34,8 +34,15 @@ namespace Melmedex.Tests.BralaTroLang
             }
         }
 
-        /// <summary>Runs the dialog on a document with those objects selected and those parameters published, the host's service on 127.0.0.1:50051 and AWP_ROOT pointing at stubs/ (the bralaTroLang command's stand-in); returns the texts of the message boxes it showed.</summary>
-        static List<string> WithDialog(string[] selected, string[] published, Action<GoToBralaTroLang> whileOpen, string awpRoot = null, [CallerFilePath] string source = "")
+        /// <summary>Fails each call, as a host whose service errors does.</summary>
+        class FailedAnswer : Interceptor
+        {
+            public override System.Threading.Tasks.Task<TResponse> UnaryServerHandler<TRequest, TResponse>(TRequest request, ServerCallContext context, UnaryServerMethod<TRequest, TResponse> continuation) =>
+                throw new RpcException(new Status(StatusCode.Internal, "The document is being closed"));
+        }
+
+        /// <summary>Runs the dialog on a document with those objects selected and those parameters published, the host's service on 127.0.0.1:50051 (answering late, or as the answer given says) and AWP_ROOT pointing at stubs/ (the bralaTroLang command's stand-in); returns the texts of the message boxes it showed.</summary>
+        static List<string> WithDialog(string[] selected, string[] published, Action<GoToBralaTroLang> whileOpen, string awpRoot = null, Interceptor answer = null, [CallerFilePath] string source = "")
         {
             Document document = Document.Create(Path.Combine(Folder, "Headlamp.scdoc"));
             var selection = new List<IDocObject>();
@@ -64,7 +71,7 @@ namespace Melmedex.Tests.BralaTroLang
             {
                 server = new Server(new[] { new ChannelOption("grpc.so_reuseport", 0) })
                 {
-                    Services = { MelmedexSpeos.BindService(new SpeosParametersService()).Intercept(new LateAnswer()) },
+                    Services = { MelmedexSpeos.BindService(new SpeosParametersService()).Intercept(answer ?? new LateAnswer()) },
                     Ports = { new ServerPort("127.0.0.1", 50051, ServerCredentials.Insecure) }
                 };
                 try
@@ -165,6 +172,16 @@ namespace Melmedex.Tests.BralaTroLang
 
             // An output with no parent, or of a simulation that is not selected, is left out.
             Assert.Equal(new[] { "Direct.1/Results: Average, Maximum", "Direct.1/Map: Maximum" }, outputs);
+        }
+
+        [Fact]
+        public void AFailedCallToTheHostIsShownAndTheDialogStaysOpen()
+        {
+            bool shown = false;
+            var messages = WithDialog(new[] { "Direct.1" }, new[] { "Lens Distance" }, dialog => shown = true, answer: new FailedAnswer());
+
+            Assert.True(shown);
+            Assert.Contains(messages, m => m.Contains("The document is being closed"));
         }
 
         [Fact]
