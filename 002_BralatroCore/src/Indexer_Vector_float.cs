@@ -2,6 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 
 namespace Bralatro.Core {
+
 public class Indexer_Vector_float : Vector_float {
   private HandleRef swigCPtr;
 
@@ -168,36 +169,5 @@ public class Indexer_Vector_float : Vector_float {
     }
 
   }
-}
-
-public class InvalidFile : Exception {
-  private HandleRef swigCPtr;
-
-  public InvalidFile(IntPtr cPtr, bool cMemoryOwn) : base(CorePINVOKE.InvalidFile_SWIGUpcast(cPtr), cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public static HandleRef getCPtr(InvalidFile obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~InvalidFile() {
-    Dispose();
-  }
-
-  public override void Dispose() {
-    lock(this) {
-      if(swigCPtr.Handle != IntPtr.Zero) {
-        if (swigCMemOwn) {
-          swigCMemOwn = false;
-          CorePINVOKE.delete_InvalidFile(swigCPtr);
-        }
-        swigCPtr = new HandleRef(null, IntPtr.Zero);
-      }
-      GC.SuppressFinalize(this);
-      base.Dispose();
-    }
-  }
-
 }
 }

@@ -201,5 +201,4 @@ public class Vector3_double : IDisposable {
   }
 
 }
-
 }
