@@ -140,5 +140,4 @@ public class Span_RTCBoundsPtr : IDisposable {
   }
 
 }
-
 }

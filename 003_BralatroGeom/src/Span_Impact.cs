@@ -146,5 +146,4 @@ public class Span_Impact : IDisposable {
   }
 
 }
-
 }

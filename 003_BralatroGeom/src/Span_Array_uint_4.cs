@@ -146,5 +146,4 @@ public class Span_Array_uint_4 : IDisposable {
   }
 
 }
-
 }

@@ -147,5 +147,4 @@ public class Span_Array_uint_16 : IDisposable {
   }
 
 }
-
 }
