@@ -58,7 +58,7 @@ namespace OpticsMultiphysics.Api.V212.Optics_MP_AddIn.UI_Extensions
             string spcfolder = System.IO.Path.GetDirectoryName(spcfilepath);
             string spcname = System.IO.Path.GetFileNameWithoutExtension(spcfilepath);
             string resultfolder_speos = System.IO.Path.Combine(spcfolder, "SPEOS output files", spcname);
-            System.Collections.Generic.ICollection<IDocObject> plottypeselected = (System.Collections.Generic.ICollection<IDocObject>)window.ActiveContext.Selection;
+            System.Collections.Generic.ICollection<IDocObject> plottypeselected = window.ActiveContext.Selection;
             if (plottypeselected.Count == 0)
             {
                 System.Windows.Forms.MessageBox.Show("Please select at least 1 inverse or direct simulation");
@@ -840,7 +840,7 @@ if __name__ == ""__main__"":
                             // The key is the last FieldId segment: "x/y/Size" gives "Size". Two
                             // fields with the same last segment under one parent share one entry,
                             // and the later value wins.
-                            string split_last = ((string)param_0.FieldId).Split('/').Last();
+                            string split_last = param_0.FieldId.Split('/').Last();
                             string param_ParentDispalyName = param_0.ParentDisplayName;
                             string param_Direction = param_0.Direction.ToString();
                             string param_DisplayName = param_0.DisplayName;

@@ -233,53 +233,53 @@ namespace OpticsMultiphysics.Api.V212.Optics_MP_AddIn.UI_Extensions
                     break;
                 case 1:
                     // 100 is kept because only values below 100 snap to 0.
-                    wl_1.Value = (decimal)100;
-                    wl_2.Value = (decimal)280;
-                    wl_3.Value = (decimal)315;
-                    wl_4.Value = (decimal)400;
-                    wl_5.Value = (decimal)0;
+                    wl_1.Value = 100;
+                    wl_2.Value = 280;
+                    wl_3.Value = 315;
+                    wl_4.Value = 400;
+                    wl_5.Value = 0;
                     break;
                 case 2:
                     wl_1.Value = (decimal) 486.134;
                     wl_2.Value = (decimal) 589.29;
                     wl_3.Value = (decimal)656.281;
-                    wl_4.Value = (decimal)0;
-                    wl_5.Value = (decimal)0;
+                    wl_4.Value = 0;
+                    wl_5.Value = 0;
                     break;
                 case 3:
                     wl_1.Value = (decimal)572.0;
                     wl_2.Value = (decimal)539.5;
                     wl_3.Value = (decimal)430.0;
-                    wl_4.Value = (decimal)0;
-                    wl_5.Value = (decimal)0;
+                    wl_4.Value = 0;
+                    wl_5.Value = 0;
                     break;
                 case 4:
-                    wl_1.Value = (decimal)700;
-                    wl_2.Value = (decimal)800;
-                    wl_3.Value = (decimal)900;
-                    wl_4.Value = (decimal)1000;
-                    wl_5.Value = (decimal)0;
+                    wl_1.Value = 700;
+                    wl_2.Value = 800;
+                    wl_3.Value = 900;
+                    wl_4.Value = 1000;
+                    wl_5.Value = 0;
                     break;
                 case 5:
-                    wl_1.Value = (decimal)1000;
-                    wl_2.Value = (decimal)1375;
-                    wl_3.Value = (decimal)1750;
-                    wl_4.Value = (decimal)2125;
-                    wl_5.Value = (decimal)2500;
+                    wl_1.Value = 1000;
+                    wl_2.Value = 1375;
+                    wl_3.Value = 1750;
+                    wl_4.Value = 2125;
+                    wl_5.Value = 2500;
                     break;
                 case 6:
-                    wl_1.Value = (decimal)3000;
-                    wl_2.Value = (decimal)3500;
-                    wl_3.Value = (decimal)4000;
-                    wl_4.Value = (decimal)4500;
-                    wl_5.Value = (decimal)5000;
+                    wl_1.Value = 3000;
+                    wl_2.Value = 3500;
+                    wl_3.Value = 4000;
+                    wl_4.Value = 4500;
+                    wl_5.Value = 5000;
                     break;
                 case 7:
-                    wl_1.Value = (decimal)8000;    
-                    wl_2.Value = (decimal)9000;
-                    wl_3.Value = (decimal)10000;
-                    wl_4.Value = (decimal)11000;
-                    wl_5.Value = (decimal)12000;
+                    wl_1.Value = 8000;    
+                    wl_2.Value = 9000;
+                    wl_3.Value = 10000;
+                    wl_4.Value = 11000;
+                    wl_5.Value = 12000;
                     break;
                 default:
                     break;

@@ -118,7 +118,7 @@ namespace OpticsMultiphysics.Api.V212.Optics_MP_AddIn.UI_Extensions
             Button browse = new Button { Text = "Browse", Name = key + "_browse" };
             browse.Click += (sender, e) =>
             {
-                using (FileDialog dialog = save ? (FileDialog)new SaveFileDialog() : new OpenFileDialog())
+                using (FileDialog dialog = save ? new SaveFileDialog() : new OpenFileDialog())
                 {
                     dialog.Filter = filter;
                     if (dialog.ShowDialog() == DialogResult.OK)
