@@ -18,7 +18,7 @@ public class ValdanoDebug
     private const double hatchAngle = 0;
     private const double hatchSpacing = 5e-05;
     private static PointUV hatchOrigin = PointUV.Origin;
-    private static readonly float POINT_RADIUS = (float)3;
+    private static readonly float POINT_RADIUS = 3;
 
     public static void SetIncubatorOptions()
     {
