@@ -9,13 +9,7 @@ namespace OblaLio.Api.V232.Analysis
     internal RegionMeshInfoBase(T subject) : base(subject)
     {
     }
-    public T Id
-    {
-      get
-      {
-        return Id;
-      }
-    }
+    public abstract T Id { get; }
     /// <summary>
     /// Forwards to the typed Id; a value-type T is boxed here.
     /// </summary>
@@ -27,13 +21,7 @@ namespace OblaLio.Api.V232.Analysis
       }
     }
 
-    public T NodeCount
-    {
-      get
-      {
-        return NodeCount;
-      }
-    }
+    public abstract T NodeCount { get; }
     object IRegionMeshInfo.NodeCount
     {
       get
@@ -42,10 +30,7 @@ namespace OblaLio.Api.V232.Analysis
       }
     }
 
-    public T NumNodes()
-    {
-      return NumNodes();
-    }
+    public abstract T NumNodes();
     object IRegionMeshInfo.NumNodes()
     {
       return NumNodes();
