@@ -1406,6 +1406,7 @@ namespace ScriptingFoundation.Contexts
         public dynamic ActiveEnvironment { get; set; }
         public void AddReplacement(OblaLio.ObjectId origId, OblaLio.ObjectId newValId) { }
         public void AttachWorkbenchDocument(OblaLio.IDocument doc) { }
+        public void DetachWorkbenchDocument(OblaLio.IDocument doc) { }
         public void EndReplace(System.Guid id, ICollection<object> originalItems) { }
         public dynamic FeatureTrackEnvironment { get; set; }
         public bool HasEnvironment { get; set; }

@@ -994,7 +994,7 @@ namespace OblaLio.Api.V232.Unsupported.Internal
 
         public void DeAttachWorkbenchToDocument(Document doc)
         {
-            OblaLio.UserInterface.Session.Current.ScriptingContext?.AttachWorkbenchDocument(Document.Unwrap("doc", doc));
+            OblaLio.UserInterface.Session.Current.ScriptingContext?.DetachWorkbenchDocument(Document.Unwrap("doc", doc));
         }
 
         public IList<KeyValuePair<V232.Modeler.Topology, V232.Geometry.Point>> RayFire(V232.Modeler.Body body, V232.Geometry.Line ray, double maxDistance)
