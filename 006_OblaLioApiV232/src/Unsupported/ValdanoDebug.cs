@@ -35,6 +35,8 @@ public class ValdanoDebug
     {
       Body body = GetBody();
       ICollection<ITrimmedCurve> trimmedCurves = GetCurves(body, out Point source, out Point target);
+      if (double.IsNaN(source.X))
+        throw new ArgumentException("Unable to find a point to map the curves");
       return DoWrapCurves(body, trimmedCurves, numThreads, source, target);
     }
 
@@ -101,9 +103,10 @@ public class ValdanoDebug
       IDesignBody designBody = part.Bodies.FirstOrDefault<IDesignBody>() ?? part.GetDescendants<IDesignBody>().FirstOrDefault<IDesignBody>();
       if (designBody == null)
         throw new ArgumentException("Unable to find a body to project onto");
-      Body body = designBody.Master.Shape;
-      // Moves the master shape into the placement of the design body by applying the inverse of
-      // the transform to master. Here the master shape itself is transformed, not a copy.
+      // A copy is made before transforming so the master shape stays unchanged.
+      Body body = designBody.Master.Shape.Copy();
+      // Moves the copy into the placement of the design body by applying the inverse of the
+      // transform to master.
       body.Transform(designBody.TransformToMaster.Inverse);
       return body;
     }
@@ -159,7 +162,7 @@ public class ValdanoDebug
 
       // Averages every collected mapping point into one source and one target. If the body has no
       // design curves and no barcode or note yields a mapping point, the lists are empty and each
-      // coordinate is a division by zero.
+      // coordinate is NaN, which WrapCurves refuses.
       source = Point.Create(sourcePoints.Sum(p => p.X) / sourcePoints.Count, sourcePoints.Sum(p => p.Y) / sourcePoints.Count, sourcePoints.Sum(p => p.Z) / sourcePoints.Count);
       target = Point.Create(targetPoints.Sum(p => p.X) / targetPoints.Count, targetPoints.Sum(p => p.Y) / targetPoints.Count, targetPoints.Sum(p => p.Z) / targetPoints.Count);
 
