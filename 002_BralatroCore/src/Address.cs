@@ -38,6 +38,7 @@ public class Address : IDisposable {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
+      if (objHandle.IsAllocated) objHandle.Free();
       GC.SuppressFinalize(this);
     }
   }
@@ -109,7 +110,14 @@ public class Address : IDisposable {
     return ret;
   }
 
-  public Address(object obj): this((System.IntPtr)GCHandle.Alloc(obj)) {}
+  // The handle that the object constructor allocates; Dispose frees it.
+  private GCHandle objHandle;
+
+  public Address(object obj): this(GCHandle.Alloc(obj)) {}
+
+  private Address(GCHandle handle): this((System.IntPtr)handle) {
+    objHandle = handle;
+  }
 
   public object Handle {
     get {

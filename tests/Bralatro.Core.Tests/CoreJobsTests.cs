@@ -19,6 +19,22 @@ public class CoreJobsTests {
   }
 
   [Fact]
+  public void Addresses_DisposingTheAddressOfAnObjectReleasesTheObject() {
+    WeakReference target = DisposedAddressOfAnObject();
+    GC.Collect();
+    GC.WaitForPendingFinalizers();
+    GC.Collect();
+    Assert.False(target.IsAlive);
+  }
+
+  [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+  static WeakReference DisposedAddressOfAnObject() {
+    var obj = new object();
+    using (new Address(obj)) { }
+    return new WeakReference(obj);
+  }
+
+  [Fact]
   public void Maths_BesselTrigonometryAndPointsReturnTheEngineValues() {
     Assert.Equal(0.0, Bessel.Cylindrical_J(1, 2.5));
     Assert.Equal(0f, Bessel.NeumannCylindrical(0, 1.5f));
